@@ -1,0 +1,40 @@
+using AopAlliance.Intercept;
+using Spring.Aop;
+
+namespace Enterprise.Common.Logging.ExecutionContext
+{
+    /// <summary>
+    /// Defines the execution context
+    /// </summary>
+    public class ExecutionContextDefiningInterceptor : IMethodInterceptor
+    {
+        private readonly IExecutionContextNameGenerator _executionContextNameGenerator;
+        private readonly IExecutionContextSetter _executionContextSetter;
+
+        public ExecutionContextDefiningInterceptor(IExecutionContextNameGenerator executionContextNameGenerator)
+        {
+            AdvancedGuard.CheckValuesNotNull(new { executionContextNameGenerator });
+            _executionContextNameGenerator = executionContextNameGenerator;
+            // The setter is created here rather than injected, so every instance writes to the
+            // same logical call-context slot.
+            _executionContextSetter = new ExecutionContextManager();
+        }
+
+        public object Invoke(IMethodInvocation invocation)
+        {
+            string executionContextName = _executionContextNameGenerator.GenerateContextName();
+            // The id is set before the call so that anything logged during it can read it.
+            _executionContextSetter.SetExecutionContext(executionContextName);
+            try
+            {
+                return invocation.Proceed();
+            }
+            finally
+            {
+                // Cleared even when the call throws; an enclosing id set before this call is freed
+                // too, not restored.
+                _executionContextSetter.ClearExecutionContext();
+            }
+        }
+    }
+}
