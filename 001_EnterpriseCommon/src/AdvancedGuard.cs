@@ -101,7 +101,22 @@ namespace Enterprise.Common
         public static void CheckValuesNotNull<T>(T argument) where T: class
         {
             Guard.CheckNotNull(argument, "argument");
-            NullValidator<T>.Validate(argument);
+            // A plain argument, rather than an anonymous object of arguments, is only checked for
+            // null.
+            if (Attribute.IsDefined(typeof(T), typeof(CompilerGeneratedAttribute), false))
+            {
+                NullValidator<T>.Validate(argument);
+            }
+        }
+
+        [DebuggerStepThrough]
+        public static void CheckValuesNotNull(params object[] arguments)
+        {
+            Guard.CheckNotNull(arguments, "arguments");
+            for (var index = 0; index < arguments.Length; index++)
+            {
+                Guard.CheckNotNull(arguments[index], "argument #" + (index + 1));
+            }
         }
     }
 }

@@ -21,13 +21,13 @@ namespace Enterprise.Common
             };
 
         [DllImport( "Advapi32.dll", EntryPoint = "RegOpenKeyEx" )]
-        private static extern UInt32 RegOpenKeyEx( UIntPtr keyHandle, String subKeyName, UInt32 options, SecurityAccessFlags samDesired, out Int32 result );
+        private static extern UInt32 RegOpenKeyEx( UIntPtr keyHandle, String subKeyName, UInt32 options, SecurityAccessFlags samDesired, out IntPtr result );
 
         [DllImport( "Advapi32.dll", EntryPoint = "RegCloseKey" )]
-        private static extern UInt32 RegCloseKey( Int32 keyHandle );
+        private static extern UInt32 RegCloseKey( IntPtr keyHandle );
 
         [DllImport( "advapi32.dll", EntryPoint = "RegQueryValueEx" )]
-        private static extern Int32 RegQueryValueEx( Int32 keyHandle, String propertyName, Int32 reserved, out UInt32 storedDataType, StringBuilder valueBuffer, ref UInt32 bufferSize );
+        private static extern Int32 RegQueryValueEx( IntPtr keyHandle, String propertyName, Int32 reserved, out UInt32 storedDataType, StringBuilder valueBuffer, ref UInt32 bufferSize );
 
         [Flags]
         private enum SecurityAccessFlags
@@ -84,7 +84,7 @@ namespace Enterprise.Common
             Guard.CheckNotNull( keyName, "keyName" );
             Guard.CheckNotNull( propertyName, "propertyName" );
 
-            var keyHandle = 0;
+            var keyHandle = IntPtr.Zero;
 
             try
             {
@@ -108,7 +108,7 @@ namespace Enterprise.Common
             {
                 // The handle stays 0 when the open fails, so only a handle that was actually
                 // opened gets closed.
-                if ( keyHandle != 0 )
+                if ( keyHandle != IntPtr.Zero )
                 {
                     RegCloseKey( keyHandle );
                 }

@@ -211,7 +211,7 @@ namespace TelnoRel.InfoCollector
 			{
 				yield return new EnvironmentInfo();
 				yield return new AntivirusSettingsInfo();
-				yield return new TelnoRelInfo();
+				yield return new SharePointInfo();
 			}
 
 			if(CollectProductConfiguration)

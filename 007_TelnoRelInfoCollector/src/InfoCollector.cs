@@ -14,7 +14,7 @@ namespace TelnoRel.InfoCollector
         /// Items are collected in order; a failure of one item is traced and the rest go on, except
         /// for an abort.
         /// </summary>
-        public void Collect(IEnumerable<ISharepointInfoAspect> infosToCollect, IArchive archivator)
+        public void Collect(IEnumerable<ITelnorelInfoAspect> infosToCollect, IArchive archivator)
         {
             infosToCollect.ForEach(infoToCollect => GatherInfoFromCollector(infoToCollect, archivator));
 
@@ -23,7 +23,7 @@ namespace TelnoRel.InfoCollector
             GatherTraceInfo(archivator);
         }
 
-        private static void GatherInfoFromCollector(ISharepointInfoAspect infoToCollect, IArchive archivator)
+        private static void GatherInfoFromCollector(ITelnorelInfoAspect infoToCollect, IArchive archivator)
         {
             try
             {

@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using Enterprise.Common.Collections;
 using Enterprise.Common.Localizing;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 namespace Enterprise.Common.DatabaseAccess
 {

@@ -26,6 +26,13 @@ namespace Enterprise.InfoCollector.Archiving
         private readonly Dictionary<string, IArchive> _archives = new Dictionary<string, IArchive>();
 
 
+        public MultiFileArchive(string rootFolderPath, IEnumerable<Func<ArchiveSectionDescriptor, string>> archiveFileNameBuilders
+            , Action<string> archiveFilePathVerificator, IArchiveFactory archiveFactory)
+            : this(rootFolderPath, descriptor => FindFirstMatchingBuilderAndUseIt(archiveFileNameBuilders, descriptor)
+                   , archiveFilePathVerificator, archiveFactory)
+        {
+        }
+
         private MultiFileArchive(string rootFolderPath, Func<ArchiveSectionDescriptor, string> archiveFileNameBuilder
             , Action<string> archiveFilePathVerificator, IArchiveFactory archiveFactory)
         {

@@ -2,7 +2,7 @@ using Enterprise.InfoCollector;
 
 namespace TelnoRel.InfoCollector.Collectors
 {
-    public class EventLogGrabberAdapter : EventLogGrabber, ISharepointInfoAspect
+    public class EventLogGrabberAdapter : EventLogGrabber, ITelnorelInfoAspect
     {
         public EventLogGrabberAdapter(string eventLogName)
             : base(eventLogName)

@@ -10,7 +10,7 @@ namespace TelnoRel.InfoCollector.Collectors
     /// <remarks>
     /// Inherited class should implement only data gathering function and property with info name.
     /// </remarks>
-    public abstract class InfoAspect : ISharepointInfoAspect
+    public abstract class InfoAspect : ITelnorelInfoAspect
     {
         /// <summary>
         /// Filled once in the constructor, so the content is fixed at construction and every later
@@ -45,7 +45,7 @@ namespace TelnoRel.InfoCollector.Collectors
             _data = Encoding.UTF8.GetBytes(GetInfo());
         }
 
-        #region ISharepointInfoAspect Members
+        #region ITelnorelInfoAspect Members
 
         /// <summary>
         /// Folder where raw data will be located in target archive.

@@ -7,7 +7,7 @@ namespace TelnoRel.InfoCollector.Collectors
     /// Exposes a file on disk as an aspect; the file is read only when ToStream is called, so it
     /// may change or disappear between Size and ToStream.
     /// </summary>
-    public class LogFileInfo : ISharepointInfoAspect
+    public class LogFileInfo : ITelnorelInfoAspect
     {
         private readonly string _fileName;
 
@@ -31,7 +31,7 @@ namespace TelnoRel.InfoCollector.Collectors
         {
             get { return "Product logs"; }
         }
-        #region ISharepointInfoAspect Members
+        #region ITelnorelInfoAspect Members
 
         public long Size
         {

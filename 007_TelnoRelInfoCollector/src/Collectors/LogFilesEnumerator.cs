@@ -19,7 +19,7 @@ namespace TelnoRel.InfoCollector.Collectors
 
         public static IEnumerable<string> GetFiles(Func<string, bool> filter)
         {
-            var installationPath = new SharePointInstallationPathProvider();
+            var installationPath = new TelnoRelInstallationPathProvider();
             var logsPath = Path.Combine(installationPath.InstallationPath, "logs");
 
             // A missing logs folder is traced and gives an empty list instead of throwing.

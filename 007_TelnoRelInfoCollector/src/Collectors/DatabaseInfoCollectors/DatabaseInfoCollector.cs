@@ -57,7 +57,7 @@ namespace TelnoRel.InfoCollector.Collectors.DatabaseInfoCollectors
         /// <returns>Sql Server connection data.</returns>
         public static DatabaseConnectionInfo ReadConnectionData()
         {
-            var installationPath = new SharePointInstallationPathProvider();
+            var installationPath = new TelnoRelInstallationPathProvider();
             var fileName = Path.Combine(installationPath.InstallationPath, DBConnectionPath);
 
             if (!File.Exists(fileName))

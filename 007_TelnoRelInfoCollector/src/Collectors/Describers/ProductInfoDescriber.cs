@@ -27,7 +27,7 @@ namespace TelnoRel.InfoCollector.Collectors.Describers
 
         private static string GetProductVersion()
         {
-            var installationPath = new SharePointInstallationPathProvider();
+            var installationPath = new TelnoRelInstallationPathProvider();
             // Takes the first file whose name starts with "SharePoint." in the installation
             // folder; the order of Directory.GetFiles is not guaranteed, so with several matches
             // the choice can vary.

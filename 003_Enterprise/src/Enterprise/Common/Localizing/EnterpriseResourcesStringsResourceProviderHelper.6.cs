@@ -8,7 +8,7 @@ namespace Enterprise.Common.Localizing
     /// pattern. The lookup uses only the literal key, so renaming a method does not change which
     /// entry it reads.
     /// </summary>
-    public static class EnterpriseResourcesStringsResourceProviderHelper
+    public static partial class EnterpriseResourcesStringsResourceProviderHelper
     {
         /// <summary>
         /// Because this is an extension method, calling it on a null reference does not fail at the

@@ -1,5 +1,4 @@
 using System;
-using Enterprise.Resources.Strings;
 
 namespace Enterprise.Common.Localizing
 {

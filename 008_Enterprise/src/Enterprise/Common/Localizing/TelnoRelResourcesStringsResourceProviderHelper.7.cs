@@ -9,7 +9,7 @@ namespace Enterprise.Common.Localizing
     /// methods return the looked-up text unchanged. Four of them replace a "##name##" marker with
     /// an argument. The class keeps no state, so calls depend only on the provider passed in.
     /// </summary>
-    public static class TelnoRelResourcesStringsResourceProviderHelper
+    public static partial class TelnoRelResourcesStringsResourceProviderHelper
     {
         public static string GetString_Installer_UserExitTitle(this IResourceProvider resourceProvider)
         {

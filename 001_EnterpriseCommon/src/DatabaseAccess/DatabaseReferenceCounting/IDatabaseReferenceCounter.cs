@@ -1,0 +1,9 @@
+namespace Enterprise.Common.DatabaseAccess.DatabaseReferenceCounting
+{
+    public interface IDatabaseReferenceCounter
+    {
+        void Add();
+
+        int ReleaseAndReturnNewCounterValue();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common
+{
+    public interface IUacEnvironment
+    {
+        bool IsUacEnabled { get; }
+    }
+}

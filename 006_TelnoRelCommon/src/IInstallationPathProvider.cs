@@ -1,0 +1,7 @@
+namespace TelnoRel.Common
+{
+    public interface IInstallationPathProvider
+    {
+        string InstallationPath { get; }
+    }
+}
