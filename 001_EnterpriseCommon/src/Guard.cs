@@ -107,6 +107,15 @@ namespace Enterprise.Common
             }
         }
 
+        /// <summary>
+        /// Wraps the function so that a null result throws at once instead of being handed on.
+        /// </summary>
+        public static Func<T> ToNotNullResultGuarded<T>(this Func<T> getResult)
+        {
+            CheckNotNull(getResult, "getResult");
+            return () => getResult().GetNotNull(() => new ContractViolationException("The function returned null: " + getResult.Method));
+        }
+
         public static void CheckDisposed(bool isDisposed, object owner)
         {
             if (isDisposed)

@@ -49,6 +49,19 @@ namespace Enterprise.Common.ExtensionAlgorithms
             }
         }
 
+        /// <summary>
+        /// Hands the items to the actions by position; items or actions beyond the shorter of the
+        /// two are left alone.
+        /// </summary>
+        public static void GetMultiple<T>(this IList<T> items, params Action<T>[] actions)
+        {
+            AdvancedGuard.CheckValuesNotNull(items, actions);
+            for (var index = 0; index < Math.Min(items.Count, actions.Length); index++)
+            {
+                actions[index](items[index]);
+            }
+        }
+
         public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
         {
             AdvancedGuard.CheckValuesNotNull(source, action);
