@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using Xunit;
 
@@ -38,15 +39,28 @@ namespace TelnoRel.Tests
                     }
                 }
             });
+            Exception failure = null;
+            // A dialog left unanswered fails the test instead of holding the run.
+            var caller = new Thread(() =>
+            {
+                try
+                {
+                    call();
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            }) { IsBackground = true };
             answerer.Start();
-            try
+            caller.Start();
+            var callEndedInTime = caller.Join(TimeSpan.FromMinutes(2));
+            Volatile.Write(ref callEnded, true);
+            answerer.Join();
+            Assert.True(callEndedInTime, "A dialog was left unanswered.");
+            if (failure != null)
             {
-                call();
-            }
-            finally
-            {
-                Volatile.Write(ref callEnded, true);
-                answerer.Join();
+                ExceptionDispatchInfo.Capture(failure).Throw();
             }
             return answered.OrderBy(title => title).ToArray();
         }
