@@ -3,7 +3,7 @@
  * It answers them from Mono's registry store and Mono's local event log store:
  *
  *   RegOpenKeyEx / RegQueryValueEx / RegCloseKey read the values.xml files that Mono's managed
- *   Microsoft.Win32.Registry writes: LocalMachine, ClassesRoot, Users and CurrentConfig under
+ *   Microsoft.Win32.Registry writes: LocalMachine and ClassesRoot under
  *   $MONO_REGISTRY_PATH/<Hive> (default /etc/mono/registry/<Hive>), CurrentUser under
  *   $HOME/.mono/registry/CurrentUser. Mono stores one folder per key (lower-cased name);
  *   here each key name part is matched case-insensitively, as on Windows.
@@ -197,7 +197,7 @@ static int32_t find_value(const char *dir, const char *name, uint32_t *type, cha
     size_t tlen;
     const char *t = best ? xml_attr(best, best_end, "type", &tlen) : NULL;
     if (t) {
-        char *text = malloc(best_text_end - best_text + 9); /* room for a QWORD too */
+        char *text = malloc(best_text_end - best_text + 1);
         size_t n = text ? xml_decode(best_text, best_text_end - best_text, text) : 0;
         rc = ERROR_SUCCESS;
         if (!text)
@@ -205,19 +205,8 @@ static int32_t find_value(const char *dir, const char *name, uint32_t *type, cha
         else if ((tlen == 6 && !strncmp(t, "string", 6)) || (tlen == 6 && !strncmp(t, "expand", 6))) {
             *type = t[0] == 's' ? 1 /* REG_SZ */ : 2 /* REG_EXPAND_SZ */;
             *size = (uint32_t)n + 1;
-        } else if (tlen == 3 && !strncmp(t, "int", 3)) {
-            int32_t v = (int32_t)strtol(text, NULL, 10);
-            memcpy(text, &v, 4);
-            *type = 4; /* REG_DWORD */
-            *size = 4;
-        } else if (tlen == 5 && !strncmp(t, "qword", 5)) {
-            int64_t v = strtoll(text, NULL, 10);
-            memcpy(text, &v, 8);
-            *type = 11; /* REG_QWORD */
-            *size = 8;
         } else {
-            /* bytearray (REG_BINARY) and string-array (REG_MULTI_SZ) are not read here. */
-            *type = strncmp(t, "bytearray", tlen) == 0 ? 3 : 7;
+            /* Only string values are read here: the callers read nothing else. */
             rc = ERROR_NOT_SUPPORTED;
         }
         if (rc == ERROR_SUCCESS)
@@ -232,8 +221,8 @@ static int32_t find_value(const char *dir, const char *name, uint32_t *type, cha
 /* The predefined hives, and the folder of Mono's store that holds each. */
 static int hive_dir(uintptr_t hive, char *path, size_t cap)
 {
-    static const char *names[] = { "ClassesRoot", "CurrentUser", "LocalMachine", "Users", NULL, "CurrentConfig" };
-    if (hive < 0x80000000u || hive > 0x80000005u || !names[hive - 0x80000000u])
+    static const char *names[] = { "ClassesRoot", "CurrentUser", "LocalMachine" };
+    if (hive < 0x80000000u || hive > 0x80000002u)
         return 0;
     const char *name = names[hive - 0x80000000u];
     if (hive == 0x80000001u) {
@@ -315,10 +304,7 @@ int32_t RegQueryValueEx(void *keyHandle, const char *propertyName, int32_t reser
 
 /* ---- event log ---- */
 
-#define EVENTLOG_MAGIC 0x45564c47u
-
 struct event_log {
-    uint32_t magic;
     char dir[4096];
 };
 
@@ -353,7 +339,6 @@ void *OpenEventLog(const char *serverName, const char *sourceName)
     struct event_log *log = malloc(sizeof *log);
     if (!log)
         return fail(ERROR_NOT_ENOUGH_MEMORY), NULL;
-    log->magic = EVENTLOG_MAGIC;
     int ok = snprintf(log->dir, sizeof log->dir, "%s", type + 6) < (int)sizeof log->dir
              && append_entry(log->dir, sizeof log->dir, sourceName);
     DIR *d = ok ? opendir(log->dir) : NULL;
@@ -369,9 +354,8 @@ void *OpenEventLog(const char *serverName, const char *sourceName)
 int CloseEventLog(void *eventLog)
 {
     struct event_log *log = eventLog;
-    if (!log || log->magic != EVENTLOG_MAGIC)
+    if (!log)
         return fail(ERROR_INVALID_HANDLE);
-    log->magic = 0;
     free(log);
     errno = 0;
     return 1;
@@ -388,7 +372,7 @@ static int compare_numbers(const void *a, const void *b)
 int BackupEventLog(void *eventLog, const char *backupFile)
 {
     struct event_log *log = eventLog;
-    if (!log || log->magic != EVENTLOG_MAGIC)
+    if (!log)
         return fail(ERROR_INVALID_HANDLE);
     if (!backupFile || !*backupFile)
         return fail(ERROR_INVALID_PARAMETER);
