@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Enterprise.Common.Collections;
 
 namespace Enterprise.Common.ExtensionAlgorithms
 {
@@ -64,11 +65,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
 
         public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
         {
-            AdvancedGuard.CheckValuesNotNull(source, action);
-            foreach (var item in source)
-            {
-                action(item);
-            }
+            CollectionExtensions.ForEach(source, action);
         }
     }
 }
