@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common.Services
+{
+    public interface IProvider
+    {
+        object GetService(Type serviceType);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common.Threading
+{
+    public interface IJobExecuter : IDisposable
+    {
+        void Add(Job job);
+    }
+}
