@@ -81,6 +81,7 @@ namespace Enterprise.Common.LiteContainer
 
         public void OnProvidersRegistrationIsComplete()
         {
+            _ownedContainer.OnProvidersRegistrationIsComplete();
             ProvidersRegistrationIsComplete();
         }
 

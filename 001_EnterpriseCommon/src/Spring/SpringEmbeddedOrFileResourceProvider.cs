@@ -140,7 +140,7 @@ namespace Enterprise.Common.Spring
 			}
 
 			// The caller owns the returned stream and must dispose it.
-			stream = File.OpenRead(Path.Combine(_folderPath, filePath));
+			stream = File.OpenRead(filePath);
 			return true;
 		}
 

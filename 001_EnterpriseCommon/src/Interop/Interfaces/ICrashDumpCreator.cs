@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Interop.Interfaces
+{
+    public interface ICrashDumpCreator
+    {
+        void CreateDumpForProcess(int processId, bool fullDump);
+    }
+}

@@ -1,0 +1,119 @@
+// Stand-in for Spring.NET's AOP (Spring.Aop, Spring.Aop.Framework): a proxy factory that wraps a target in
+// AOP Alliance interceptors, handing the proxying to Castle.Core's DynamicProxy.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using AopAlliance.Aop;
+using AopAlliance.Intercept;
+using Castle.DynamicProxy;
+
+namespace Spring.Aop
+{
+    public interface ITargetSource
+    {
+        Type TargetType { get; }
+        bool IsStatic { get; }
+        object GetTarget();
+        void ReleaseTarget(object target);
+    }
+}
+
+namespace Spring.Aop.Framework
+{
+    /// <summary>
+    /// Makes a proxy of the target that shows the added interfaces and runs the added advices, in the order
+    /// added, around each call. A target source stands for the target it gives; a target that does not show the
+    /// interfaces gives a proxy without target, whose interceptors do the calls themselves.
+    /// </summary>
+    public class ProxyFactory
+    {
+        private static readonly ProxyGenerator Generator = new ProxyGenerator();
+
+        private readonly object _target;
+        private readonly List<Type> _interfaces = new List<Type>();
+        private readonly List<IMethodInterceptor> _interceptors = new List<IMethodInterceptor>();
+
+        public ProxyFactory(object target)
+        {
+            if (target == null)
+                throw new ArgumentNullException("target");
+            var targetSource = target as ITargetSource;
+            _target = targetSource != null ? targetSource.GetTarget() : target;
+        }
+
+        public void AddInterface(Type interfaceType)
+        {
+            if (interfaceType == null || !interfaceType.IsInterface)
+                throw new ArgumentException("An interface is expected", "interfaceType");
+            _interfaces.Add(interfaceType);
+        }
+
+        public void AddAdvice(IAdvice advice)
+        {
+            var interceptor = advice as IMethodInterceptor;
+            if (interceptor == null)
+                throw new ArgumentException("Only method interceptors are supported", "advice");
+            _interceptors.Add(interceptor);
+        }
+
+        public object GetProxy()
+        {
+            var interfaces = _interfaces.Count > 0 ? _interfaces : _target.GetType().GetInterfaces().ToList();
+            var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToArray();
+            var additionalInterfaces = interfaces.Skip(1).ToArray();
+            return interfaces.All(type => type.IsInstanceOfType(_target))
+                ? Generator.CreateInterfaceProxyWithTarget(interfaces[0], additionalInterfaces, _target, interceptors)
+                : Generator.CreateInterfaceProxyWithoutTarget(interfaces[0], additionalInterfaces, interceptors);
+        }
+
+        private sealed class InterceptorAdapter : Castle.DynamicProxy.IInterceptor
+        {
+            private readonly IMethodInterceptor _interceptor;
+
+            public InterceptorAdapter(IMethodInterceptor interceptor)
+            {
+                _interceptor = interceptor;
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                invocation.ReturnValue = _interceptor.Invoke(new MethodInvocation(invocation));
+            }
+        }
+
+        private sealed class MethodInvocation : IMethodInvocation
+        {
+            private readonly IInvocation _invocation;
+
+            public MethodInvocation(IInvocation invocation)
+            {
+                _invocation = invocation;
+            }
+
+            public MethodInfo Method
+            {
+                get { return _invocation.Method; }
+            }
+
+            public object[] Arguments
+            {
+                get { return _invocation.Arguments; }
+            }
+
+            public object Proceed()
+            {
+                _invocation.Proceed();
+                return _invocation.ReturnValue;
+            }
+        }
+    }
+}
+
+namespace Spring.Reflection
+{
+    // The namespace is imported by the project's ReflectionHelper, which uses nothing of it.
+    internal static class NamespaceMarker
+    {
+    }
+}
