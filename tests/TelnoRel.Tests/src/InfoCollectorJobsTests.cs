@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Enterprise.InfoCollector;
@@ -53,8 +54,7 @@ namespace TelnoRel.Tests
         {
             using (var folder = new TestFolder())
             {
-                // Environment information reads MMC's version through COM, which Mono does not have.
-                var viewModel = new InfoCollectionSettingsViewModel { Folder = folder.Path, CollectEnvironmentInformation = false };
+                var viewModel = new InfoCollectionSettingsViewModel { Folder = folder.Path };
 
                 var answered = Dialogs.Answering(viewModel.Collect, AcknowledgeResult);
 
@@ -63,10 +63,16 @@ namespace TelnoRel.Tests
                 Assert.Equal("Done", viewModel.ReportText);
                 Assert.Equal(new[]
                 {
+                    "Environment/Environment.txt", "SharePoint settings/SharePoint settings.txt", "SharePoint Information/SharePoint Information.txt",
                     "Product configuration/database content.txt", "Product configuration/Product info.txt",
                     "Product logs/report.csv", "Product logs/Scan.LOG", "Product logs/service.log",
                     "Install log/kshinstall.log", "Application/Application.evt", "InfoCollector/InfoCollector.log"
                 }.OrderBy(name => name), Entries(zip).OrderBy(name => name));
+                var environment = EntryText(zip, "Environment/Environment.txt");
+                Assert.StartsWith("Operating System: " + Environment.OSVersion + " (Version=" + Environment.OSVersion.Version + ")" + Environment.NewLine, environment);
+                Assert.Contains("\tCulture: " + CultureInfo.CurrentCulture.Name + Environment.NewLine, environment);
+                // MMC's version object comes from the ole32 stand-in.
+                Assert.EndsWith("MMC Version: 3.0" + Environment.NewLine, environment);
                 Assert.Equal("service log text", EntryText(zip, "Product logs/service.log"));
                 Assert.Equal("install log text", EntryText(zip, "Install log/kshinstall.log"));
                 Assert.Contains("application entry text", EntryText(zip, "Application/Application.evt"));

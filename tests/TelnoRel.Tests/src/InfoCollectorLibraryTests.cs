@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -77,13 +76,6 @@ namespace TelnoRel.Tests
             Assert.Contains("\tSystem", trace);
             grabbers.ForEach(grabber => ((IDisposable)grabber).Dispose());
             Assert.Throws<System.Reflection.TargetInvocationException>(() => new GenericDataGatherer<EventLogGrabber>("n", "N", "d", new[] { "NoSuchLog" }).Produce().ToList());
-        }
-
-        [Fact]
-        public void EnvironmentIsDescribedByOperatingSystemAndCultures()
-        {
-            Assert.Equal("Operating System: " + Environment.OSVersion + " (Version=" + Environment.OSVersion.Version + ")" + Environment.NewLine, EnvironmentInfoDescriber.DescribeOsVersion());
-            Assert.Contains("\tCulture: " + CultureInfo.CurrentCulture.Name + Environment.NewLine, EnvironmentInfoDescriber.DescribeRegionalSettings());
         }
     }
 }
