@@ -1,0 +1,51 @@
+using System;
+using Enterprise.Common;
+using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Common.Services;
+using Xunit;
+
+namespace TelnoRel.Tests.Services
+{
+    public class SmallProvidersTests
+    {
+        private sealed class WrongProvider : IProvider
+        {
+            public object GetService(Type serviceType)
+            {
+                return "not a calculator";
+            }
+        }
+
+        [Fact]
+        public void AStuffableProviderHandsOutTheFirstFittingServiceAndTheExtensionChecksTheAnswer()
+        {
+            var calculator = new Calculator();
+            var provider = new StuffableProvider { Services = { "text", calculator } };
+
+            Assert.Same(calculator, provider.GetService<ICalculator>());
+            Assert.Equal("text", provider.GetService<string>());
+            Assert.Throws<InvalidOperationException>(() => provider.GetService<IDisposable>());
+            Assert.Throws<ArgumentNullException>(() => provider.Services.Add(null));
+            Assert.Throws<ContractViolationException>(() => new WrongProvider().GetService<ICalculator>());
+        }
+
+        [Fact]
+        public void TheServiceEventPublisherRaisesEachEventToItsSubscribers()
+        {
+            var publisher = new ServiceEventPublisher();
+            var raised = string.Empty;
+            Action started = () => raised += "started;";
+            publisher.ServiceStarted += started;
+            publisher.ServiceStopped += () => raised += "stopped;";
+            publisher.ClientConnecting += () => raised += "connecting;";
+
+            publisher.RaiseServiceStarted();
+            publisher.RaiseClientConnecting();
+            publisher.ServiceStarted -= started;
+            publisher.RaiseServiceStarted();
+            publisher.RaiseServiceStopped();
+
+            Assert.Equal("started;connecting;stopped;", raised);
+        }
+    }
+}
