@@ -1,4 +1,5 @@
 using Enterprise.Common.Interop.Interfaces;
+using Enterprise.Common.Logging;
 
 namespace Enterprise.Common.PostMortemDebugging
 {

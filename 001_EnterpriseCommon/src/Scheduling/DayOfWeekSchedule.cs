@@ -11,7 +11,7 @@ namespace Enterprise.Common.Scheduling
 
 		public DayOfWeekSchedule(TimeSpan timeOfDay)
 		{
-			// Defaults to all seven days.
+			// Defaults to all seven days, in the order the params constructor sorts them.
 			_days = new List<DayOfWeek>
 			{
 				DayOfWeek.Monday,
@@ -21,7 +21,7 @@ namespace Enterprise.Common.Scheduling
 				DayOfWeek.Friday,
 				DayOfWeek.Saturday,
 				DayOfWeek.Sunday
-			}.AsReadOnly();
+			}.OrderBy(day => day).ToList().AsReadOnly();
 			_timeOfDay = timeOfDay;
 		}
 

@@ -1,0 +1,7 @@
+namespace Enterprise.Common
+{
+    public interface IBytesSizeToStringFormatter
+    {
+        string ToString(long size);
+    }
+}

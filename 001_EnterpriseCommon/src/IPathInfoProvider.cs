@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common
+{
+    public interface IPathInfoProvider
+    {
+        DateTime GetLocalCreationTime(string path);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common
+{
+    public interface ISleeper
+    {
+        void Sleep(TimeSpan timeSpan);
+    }
+}

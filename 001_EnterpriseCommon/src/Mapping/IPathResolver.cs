@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Mapping
+{
+	public interface IPathResolver
+	{
+		string Resolve(string path);
+	}
+}

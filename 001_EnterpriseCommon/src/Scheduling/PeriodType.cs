@@ -1,0 +1,9 @@
+namespace Enterprise.Common.Scheduling
+{
+    public enum PeriodType
+    {
+        Minute,
+        Hour,
+        Day
+    }
+}

@@ -1,0 +1,9 @@
+namespace Enterprise.Common.Scheduling
+{
+    public enum TaskStartReason
+    {
+        Unknown,
+        Manual,
+        Scheduled
+    }
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.Common.Text
+{
+	public enum WildcardPatternMatching
+	{
+		CaseSensitive,
+		CaseInsesitive
+	}
+}

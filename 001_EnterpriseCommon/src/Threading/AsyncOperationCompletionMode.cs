@@ -1,0 +1,8 @@
+namespace Enterprise.Common.Threading
+{
+	public enum AsyncOperationCompletionMode
+	{
+		Synchronous,
+		Asynchronous
+	}
+}

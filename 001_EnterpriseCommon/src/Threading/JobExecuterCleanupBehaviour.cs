@@ -1,0 +1,8 @@
+namespace Enterprise.Common.Threading
+{
+	public enum JobExecuterCleanupBehaviour
+	{
+		ExecuteAllOnDispose,
+		ForgetTasksOnDispose
+	}
+}
