@@ -135,11 +135,14 @@ namespace Enterprise.Common.DatabaseAccess
         {
             AdvancedGuard.CheckValuesNotNull(new { resultExtractFunc });
 
-            // The returned sequence is lazy, so this using block disposes the command before the
-            // caller enumerates. Enumeration then runs against a disposed command.
+            // The returned sequence is lazy, so the command is made when the caller enumerates and
+            // disposed when the enumeration ends.
             using (var command = CreateCommand(connection, sql, new Dictionary<string, object>()))
             {
-                return ExecuteReaderEnum(command, resultExtractFunc);
+                foreach (var result in ExecuteReaderEnum(command, resultExtractFunc))
+                {
+                    yield return result;
+                }
             }
         }
 
@@ -294,8 +297,8 @@ namespace Enterprise.Common.DatabaseAccess
         {
             Guard.CheckNotEmpty(sqlScript, "sqlScript");
 
-            // The pattern matches GO anywhere, including inside identifiers or string literals,
-            // and takes the whitespace around it as part of the separator.
+            // The pattern matches a line that holds only GO, and takes the whitespace around it as
+            // part of the separator.
             var matches = ScriptPattern.Matches(sqlScript);
             if (matches.Count == 0)
             {
@@ -366,6 +369,6 @@ namespace Enterprise.Common.DatabaseAccess
             ExecuteNonQuery(connection, "select top 1 * from INFORMATION_SCHEMA.TABLES");
         }
 
-        private static readonly Regex ScriptPattern = new Regex(@"\s*GO\s*");
+        private static readonly Regex ScriptPattern = new Regex(@"^\s*GO\s*$", RegexOptions.Multiline);
     }
 }

@@ -1,0 +1,53 @@
+using System;
+using Enterprise.Common;
+using Enterprise.Common.Logging;
+using Enterprise.Logging.ComponentLogging;
+
+namespace Enterprise.Logging
+{
+    /// <summary>
+    /// Writes a component's typed events to the logger under the component id as category, with
+    /// the event id and severity that the provider's resolvers give the event.
+    /// </summary>
+    public sealed class ComponentLogger<T> : IComponentIdAwareComponentLogger<T> where T : struct
+    {
+        private readonly ILogger _logger;
+        private readonly Func<T, int> _getEventId;
+        private readonly Func<T, EventSeverity> _getEventSeverity;
+
+        public ComponentLogger(ILogger logger, IEventIdResolverProvider eventIdResolverProvider, string componentId)
+        {
+            AdvancedGuard.CheckValuesNotNull(new { logger, eventIdResolverProvider, componentId });
+            _logger = logger;
+            _getEventId = eventIdResolverProvider.GetEventIdResolver<T>(componentId);
+            _getEventSeverity = eventIdResolverProvider.GetEventSeverityResolver<T>(componentId);
+            ComponentId = componentId;
+        }
+
+        public string ComponentId { get; private set; }
+
+        /// <summary>
+        /// The message is prefixed with the event, as ComponentLoggerUntypedWrapper does.
+        /// </summary>
+        public void Write(string eventMessage, T eventType)
+        {
+            _logger.Write(string.Format("{0}: {1}", eventType, eventMessage), _getEventSeverity(eventType), ComponentId, _getEventId(eventType));
+        }
+
+        public void Write(EventSeverity severity, string eventMessage)
+        {
+            _logger.Write(eventMessage, severity, ComponentId);
+        }
+    }
+
+    /// <summary>
+    /// Writes to the console, for the time before logging is set up.
+    /// </summary>
+    public sealed class ConsoleComponentLogger : IComponentLogger
+    {
+        public void Write(EventSeverity severity, string eventMessage)
+        {
+            Console.WriteLine("{0}: {1}", severity, eventMessage);
+        }
+    }
+}
