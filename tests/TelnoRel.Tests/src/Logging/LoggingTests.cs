@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
+using Enterprise.Common.Logging;
+using Enterprise.Common.Logging.ExecutionContext;
+using Enterprise.Logging;
+using Enterprise.Logging.ComponentLogging;
+using Enterprise.Logging.TraceListeners;
+using EnterpriseResources;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using Microsoft.Practices.EnterpriseLibrary.Logging.Filters;
+using Microsoft.Practices.EnterpriseLibrary.Logging.Formatters;
+using Xunit;
+
+namespace TelnoRel.Tests.Logging
+{
+    public class LoggingTests
+    {
+        internal sealed class RecordingLogger : IComponentLogger
+        {
+            public readonly List<string> Entries = new List<string>();
+
+            public void Write(EventSeverity severity, string eventMessage)
+            {
+                Entries.Add(severity + " " + eventMessage);
+            }
+        }
+
+        /// <summary>
+        /// A listener that keeps the lines its formatter makes of the entries.
+        /// </summary>
+        private sealed class LinesTraceListener : TraceListener
+        {
+            private readonly ILogFormatter _formatter;
+            public readonly List<string> Lines = new List<string>();
+
+            public LinesTraceListener(ILogFormatter formatter)
+            {
+                _formatter = formatter;
+            }
+
+            public override void TraceData(TraceEventCache eventCache, string source, TraceEventType eventType, int id, object data)
+            {
+                Lines.Add(_formatter.Format((LogEntry)data));
+            }
+
+            public override void Write(string message)
+            {
+            }
+
+            public override void WriteLine(string message)
+            {
+            }
+        }
+
+        private sealed class EventIds : IEventIdResolverProvider, ITraceListenerEventFilter
+        {
+            public Func<T, int> GetEventIdResolver<T>(string componentId) where T : struct
+            {
+                return eventType => 100 + Convert.ToInt32(eventType);
+            }
+
+            public Func<T, EventSeverity> GetEventSeverityResolver<T>(string componentId) where T : struct
+            {
+                return eventType => EventSeverity.Warning;
+            }
+
+            public bool Allow(int eventId)
+            {
+                return eventId != 101;
+            }
+        }
+
+        private enum ScanEvent
+        {
+            Started,
+            Failed
+        }
+
+        [Fact]
+        public void ComponentLoggersWriteSeveritiesAndTypedEventsToEveryAggregatedLogger()
+        {
+            var first = new RecordingLogger();
+            var second = new RecordingLogger();
+            var aggregator = new ComponentLoggerAggregator(new IComponentLogger[] { first, second });
+            var typed = new ComponentLoggerUntypedWrapper<SupportInformationEvent>(aggregator, eventType => EventSeverity.Information);
+
+            aggregator.WriteWarning("disk almost full");
+            aggregator.WriteVerbose(null);
+            aggregator.WriteException("scan failed", new InvalidOperationException("no access"));
+            new SupportInformationLogger(typed).Log("3 scanners");
+            new ComponentLoggerAggregator<SupportInformationEvent>(new[] { typed }).Write(SupportInformationEvent.SupportInformation);
+
+            Assert.Equal(first.Entries, second.Entries);
+            Assert.Equal("Warning disk almost full", first.Entries[0]);
+            Assert.Equal("None ", first.Entries[1]);
+            Assert.StartsWith("Error scan failed" + Environment.NewLine + "System.InvalidOperationException: no access", first.Entries[2]);
+            Assert.Equal(new[] { "Information SupportInformation: 3 scanners", "Information SupportInformation: " }, first.Entries.Skip(3));
+        }
+
+        private static List<EventLogEntry> ReadEventLog(string log)
+        {
+            using (var eventLog = new EventLog(log))
+            {
+                return eventLog.Entries.Cast<EventLogEntry>().ToList();
+            }
+        }
+
+        [Fact]
+        public void EmergencyLoggerWritesToTheEventLogCroppingLongEntries()
+        {
+            ProductInstall.Ensure();
+            using (var logger = new StartupEmergencyLogger("Infrastructure", "EmergencyLog", "TelnoRel.Tests.Emergency"))
+            {
+                logger.WriteVerbose("not written");
+                logger.WriteWarning("service starting");
+                logger.Write(new InvalidOperationException(new string('x', 40000)));
+            }
+
+            var entries = ReadEventLog("EmergencyLog");
+            Assert.Equal(new[] { EventLogEntryType.Warning, EventLogEntryType.Error }, entries.Select(entry => entry.EntryType).ToArray());
+            Assert.Equal("Infrastructure" + Environment.NewLine + "service starting", entries[0].Message);
+            Assert.Equal(30000, entries[1].Message.Length);
+            Assert.StartsWith("Infrastructure" + Environment.NewLine + "System.InvalidOperationException: xxx", entries[1].Message);
+        }
+
+        [Fact]
+        public void EventLogListenerWritesTheAllowedEventsOfItsLevelUnderTheirCategoryCode()
+        {
+            ProductInstall.Ensure();
+            var listener = new CategoryEnabledEventLogTraceListener("TelnoRel.Tests.Listener", "ListenerLog", new TextFormatter("{message}"),
+                new CategoryCodeLookuper(new Dictionary<string, short> { { "Updater", 2 } })) { Filter = new TraceListenerEvent2TraceFilterAdapter(new EventIds()) };
+            var writer = new LogWriter(new List<ILogFilter>(), new Dictionary<string, LogSource>(),
+                new LogSource("Infrastructure", new List<TraceListener> { listener }, SourceLevels.Information),
+                new LogSource(null), new LogSource(null), "Infrastructure", false, true);
+            using (var logger = new SyncLoggerFactory().CreateLogger(writer))
+            {
+                var componentLogger = new ComponentLogger<ScanEvent>(logger, new EventIds(), "Updater");
+                componentLogger.Write(@"c:\", ScanEvent.Started);
+                componentLogger.Write(@"d:\", ScanEvent.Failed);
+                componentLogger.WriteVerbose("details");
+            }
+
+            var entry = ReadEventLog("ListenerLog").Single();
+            Assert.Equal(@"Started: c:\", entry.Message);
+            Assert.Equal(EventLogEntryType.Warning, entry.EntryType);
+            Assert.Equal(100, entry.InstanceId);
+            Assert.Equal(2, entry.CategoryNumber);
+        }
+
+        [Fact]
+        public void SwapperHandsOverToTheFullLoggerWhoseLinesCarryTheExecutionContext()
+        {
+            var bootstrapListener = new LinesTraceListener(new TextFormatter("{severity} {category}: {message}"));
+            var fullListener = new LinesTraceListener(TextFormatterFactory.Create());
+            var bootstrap = new SyncLoggerFactory().CreateLogger(new LogWriter(new List<ILogFilter>(), new Dictionary<string, LogSource>(),
+                new LogSource("Infrastructure", new List<TraceListener> { bootstrapListener }, SourceLevels.Information),
+                new LogSource(null), new LogSource(null), "Infrastructure", false, true));
+            var full = new Logger(new LogWriter(new ILogFilter[0], new LogSource[0], null,
+                new LogSource(string.Empty, new List<TraceListener> { fullListener }, SourceLevels.All, true), new LogSource(string.Empty), "---", false, false));
+            var resources = new EnterpriseResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture);
+            var headers = new LogHeadersAggregator(new object[] { new ProductLogHeader("2.1", resources) });
+            var swapper = new LoggerSwapper(bootstrap);
+            var executionContext = new ExecutionContextManager();
+
+            swapper.Write("starting", EventSeverity.Information, "Infrastructure");
+            new LoggerManager(swapper, full);
+            executionContext.SetExecutionContext("ECXT7");
+            swapper.Write(headers.ToString(), EventSeverity.Information, "Infrastructure");
+            swapper.Write("found 3", EventSeverity.Verbose, "Updater", 5);
+            executionContext.ClearExecutionContext();
+            Assert.Throws<InvalidOperationException>(() => swapper.SetFullblownImplementation(full));
+            swapper.Dispose();
+            swapper.Write("stopping", EventSeverity.Warning, "Infrastructure");
+
+            Assert.Equal(new[] { "Information Infrastructure: starting", "Warning Infrastructure: stopping" }, bootstrapListener.Lines);
+            Assert.EndsWith("\tECXT7\t" + System.Threading.Thread.CurrentThread.ManagedThreadId + "\tInformation\tInfrastructure:\tTelnoRel version 2.1" +
+                Environment.NewLine + "Computer name: " + Environment.MachineName + Environment.NewLine, fullListener.Lines[0]);
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}\tECXT7\t\d+\tVerbose\tUpdater:\tfound 3$", fullListener.Lines[1]);
+            Assert.Equal(2, fullListener.Lines.Count);
+        }
+    }
+}
