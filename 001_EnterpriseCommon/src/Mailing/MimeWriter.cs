@@ -55,7 +55,8 @@ namespace Enterprise.Common.Mailing
         private static IEnumerable<string> BuildPrologue()
         {
             yield return "MIME-Version: 1.0";
-            yield return "Content-Type: multipart/mixed; boundary=" + UniqueBoundary;
+            // Quoted, since the boundary holds "=", which a bare parameter value may not.
+            yield return "Content-Type: multipart/mixed; boundary=\"" + UniqueBoundary + "\"";
             // The blank line ends the headers; the text after it is the preamble that MIME readers
             // ignore.
             yield return string.Empty;
@@ -104,10 +105,11 @@ namespace Enterprise.Common.Mailing
 
 
         /// <summary>
-        /// A lone "." line ends a message in SMTP DATA.
+        /// The closing boundary ends the last part; a lone "." line ends a message in SMTP DATA.
         /// </summary>
         private static IEnumerable<string> BuildEpilogue()
         {
+            yield return BoundaryLine + "--";
             yield return ".";
             yield return string.Empty;
             yield return string.Empty;
