@@ -181,5 +181,28 @@ namespace TelnoRel.Tests.Logging
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}\tECXT7\t\d+\tVerbose\tUpdater:\tfound 3$", fullListener.Lines[1]);
             Assert.Equal(2, fullListener.Lines.Count);
         }
+
+        [Fact]
+        public void ExecutionContextIdIsKeptAcrossCallsAndThreadsUntilCleared()
+        {
+            var generator = new ExecutionContextNameGenerator();
+            var manager = new ExecutionContextManager();
+            var first = generator.GenerateContextName();
+            string seenByThread = null;
+
+            Assert.Equal("-", manager.GetCurrentExecutionContext());
+            manager.SetExecutionContext(first);
+            var thread = new System.Threading.Thread(() => seenByThread = new ExecutionContextManager().GetCurrentExecutionContext());
+            thread.Start();
+            thread.Join();
+            var seenByNextCall = new ExecutionContextManager().GetCurrentExecutionContext();
+            manager.ClearExecutionContext();
+
+            Assert.Matches(@"^ECXT\d+$", first);
+            Assert.NotEqual(first, generator.GenerateContextName());
+            Assert.Equal(first, seenByThread);
+            Assert.Equal(first, seenByNextCall);
+            Assert.Equal("-", manager.GetCurrentExecutionContext());
+        }
     }
 }
