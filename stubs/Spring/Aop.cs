@@ -7,6 +7,7 @@ using System.Reflection;
 using AopAlliance.Aop;
 using AopAlliance.Intercept;
 using Castle.DynamicProxy;
+using Castle.DynamicProxy.Generators;
 
 namespace Spring.Aop
 {
@@ -24,11 +25,13 @@ namespace Spring.Aop.Framework
     /// <summary>
     /// Makes a proxy of the target that shows the added interfaces and runs the added advices, in the order
     /// added, around each call. A target source stands for the target it gives; a target that does not show the
-    /// interfaces gives a proxy without target, whose interceptors do the calls themselves.
+    /// interfaces gives a proxy without target, whose interceptors do the calls themselves. The target is called
+    /// through its interfaces, so it may itself be a proxy (a WCF channel).
     /// </summary>
     public class ProxyFactory
     {
         private static readonly ProxyGenerator Generator = new ProxyGenerator();
+        private static readonly HashSet<Type> AttributesKeptOff = new HashSet<Type>();
 
         private readonly object _target;
         private readonly List<Type> _interfaces = new List<Type>();
@@ -60,11 +63,28 @@ namespace Spring.Aop.Framework
         public object GetProxy()
         {
             var interfaces = _interfaces.Count > 0 ? _interfaces : _target.GetType().GetInterfaces().ToList();
+            KeepInterfaceAttributesOffTheProxy(interfaces);
             var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToArray();
             var additionalInterfaces = interfaces.Skip(1).ToArray();
             return interfaces.All(type => type.IsInstanceOfType(_target))
-                ? Generator.CreateInterfaceProxyWithTarget(interfaces[0], additionalInterfaces, _target, interceptors)
+                ? Generator.CreateInterfaceProxyWithTargetInterface(interfaces[0], additionalInterfaces, _target, interceptors)
                 : Generator.CreateInterfaceProxyWithoutTarget(interfaces[0], additionalInterfaces, interceptors);
+        }
+
+        /// <summary>
+        /// The proxy is a plain class: it does not take the type attributes of its interfaces (a class marked
+        /// [ServiceContract] like its interface sends Mono's ServiceHost into endless recursion).
+        /// </summary>
+        private static void KeepInterfaceAttributesOffTheProxy(IEnumerable<Type> interfaces)
+        {
+            lock (AttributesKeptOff)
+            {
+                foreach (var attributeType in interfaces.SelectMany(type => type.GetCustomAttributes(false)).Select(attribute => attribute.GetType()))
+                {
+                    if (AttributesKeptOff.Add(attributeType))
+                        AttributesToAvoidReplicating.Add(attributeType);
+                }
+            }
         }
 
         private sealed class InterceptorAdapter : Castle.DynamicProxy.IInterceptor
