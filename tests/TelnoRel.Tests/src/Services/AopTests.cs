@@ -4,6 +4,7 @@ using System.Threading;
 using AopAlliance.Intercept;
 using Enterprise.Common.Aop;
 using Enterprise.Common.Remoting;
+using Enterprise.Common.ServiceInfrastructure;
 using Enterprise.Common.Services;
 using Xunit;
 
@@ -75,6 +76,56 @@ namespace TelnoRel.Tests.Services
             Assert.Equal(7, proxy.Add(3, 4));
             Assert.Equal(1, target.Calls);
             Assert.Equal("negative", Assert.Throws<InvalidOperationException>(() => proxy.Add(-1, 0)).Message);
+        }
+
+        private sealed class CountingTerminator : IProcessTerminator
+        {
+            public int Terminations;
+
+            public void StartTermination()
+            {
+                Terminations++;
+            }
+        }
+
+        private sealed class ExhaustedCalculator : ICalculator
+        {
+            public int Add(int left, int right)
+            {
+                if (left < 0)
+                    throw new InvalidOperationException("negative");
+                throw new OutOfMemoryException();
+            }
+        }
+
+        [Fact]
+        public void OnlyCriticalExceptionsOfARemoteCallStartTheProcessTermination()
+        {
+            var terminator = new CountingTerminator();
+            var proxy = new AspectApplier(new RemoteCallExceptionHandlingInterceptor(terminator)).Apply<ICalculator>(new ExhaustedCalculator());
+
+            Assert.Throws<InvalidOperationException>(() => proxy.Add(-1, 0));
+            Assert.Equal(0, terminator.Terminations);
+            Assert.Throws<OutOfMemoryException>(() => proxy.Add(1, 0));
+            Assert.Equal(1, terminator.Terminations);
+        }
+
+        [Fact]
+        public void CallsUnderASynchronizationContextAreProhibited()
+        {
+            var proxy = new AspectApplier(new ProhibitExecutionInSynchronizationContextAspect("no UI thread")).Apply<ICalculator>(new Calculator());
+            var former = SynchronizationContext.Current;
+            try
+            {
+                SynchronizationContext.SetSynchronizationContext(null);
+                Assert.Equal(2, proxy.Add(1, 1));
+                SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+                Assert.Contains("no UI thread", Assert.Throws<InvalidOperationException>(() => proxy.Add(1, 1)).Message);
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(former);
+            }
         }
 
         [Fact]

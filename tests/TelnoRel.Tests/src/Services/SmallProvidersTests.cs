@@ -30,6 +30,39 @@ namespace TelnoRel.Tests.Services
         }
 
         [Fact]
+        public void CollectedTempFilesThatExistAreDeletedOnDispose()
+        {
+            using (var folder = new TestFolder())
+            {
+                var logger = new RecordingLogger();
+                var deleted = System.IO.Path.Combine(folder.Path, "deleted.tmp");
+                System.IO.File.WriteAllText(deleted, "x");
+                var collector = new TempFilesCollector(logger);
+                collector.Add(deleted);
+                collector.Add(System.IO.Path.Combine(folder.Path, "never-made.tmp"));
+
+                collector.Dispose();
+
+                Assert.False(System.IO.File.Exists(deleted));
+                Assert.Empty(logger.Messages);
+            }
+        }
+
+        [Fact]
+        public void TheWcfErrorHandlerLogsTheFaultAndLeavesTheErrorUnhandled()
+        {
+            var logger = new RecordingLogger();
+            var handlerType = typeof(ErrorLoggingEndpointBehavior).Assembly.GetType("Enterprise.Common.ServiceInfrastructure.WcfGenericErrorHandler");
+            var handler = (System.ServiceModel.Dispatcher.IErrorHandler) Activator.CreateInstance(handlerType, logger);
+            System.ServiceModel.Channels.Message fault = null;
+
+            handler.ProvideFault(new InvalidOperationException("broken"), System.ServiceModel.Channels.MessageVersion.Default, ref fault);
+
+            Assert.Contains(logger.Messages, message => message.Contains("broken"));
+            Assert.False(handler.HandleError(new InvalidOperationException("broken")));
+        }
+
+        [Fact]
         public void TheServiceEventPublisherRaisesEachEventToItsSubscribers()
         {
             var publisher = new ServiceEventPublisher();
