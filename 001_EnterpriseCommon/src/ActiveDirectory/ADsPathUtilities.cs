@@ -38,7 +38,7 @@ namespace Enterprise.Common.ActiveDirectory
 
         private static string ConvertFromWinNTPath(string adsPath)
         {
-            var matching = Regex.Match(adsPath, @"://.+/(?<domain>.+)/(?<user>.+)");
+            var matching = Regex.Match(adsPath, @"://(.+/)?(?<domain>.+)/(?<user>.+)");
             return matching.Result(@"${domain}\${user}");
         }
     }
