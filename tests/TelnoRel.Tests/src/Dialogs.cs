@@ -65,7 +65,7 @@ namespace TelnoRel.Tests
             return answered.OrderBy(title => title).ToArray();
         }
 
-        private static string Xdotool(string arguments)
+        internal static string Xdotool(string arguments)
         {
             var startInfo = new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false, RedirectStandardOutput = true };
             using (var process = Process.Start(startInfo))
