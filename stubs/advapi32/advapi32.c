@@ -326,7 +326,9 @@ static int win32_error_of_errno(int e)
 }
 
 /* Opens the log folder <dir>/<sourceName> of MONO_EVENTLOG_TYPE=local:<dir> (the log name is
-   matched case-insensitively). Only the local machine is served. */
+   matched case-insensitively). Only the local machine is served. As on Windows, a log that does
+   not exist opens the Application log, which always exists: while Mono's store has no entry of
+   it, it has no folder and reads as empty. */
 void *OpenEventLog(const char *serverName, const char *sourceName)
 {
     const char *type = getenv("MONO_EVENTLOG_TYPE");
@@ -339,14 +341,16 @@ void *OpenEventLog(const char *serverName, const char *sourceName)
     struct event_log *log = malloc(sizeof *log);
     if (!log)
         return fail(ERROR_NOT_ENOUGH_MEMORY), NULL;
-    int ok = snprintf(log->dir, sizeof log->dir, "%s", type + 6) < (int)sizeof log->dir
-             && append_entry(log->dir, sizeof log->dir, sourceName);
-    DIR *d = ok ? opendir(log->dir) : NULL;
-    if (!d) {
+    int ok = snprintf(log->dir, sizeof log->dir, "%s", type + 6) < (int)sizeof log->dir;
+    size_t root = strlen(log->dir);
+    if (ok && !append_entry(log->dir, sizeof log->dir, sourceName)
+        && !append_entry(log->dir, sizeof log->dir, "Application"))
+        ok = root + sizeof "/Application" <= sizeof log->dir
+             && snprintf(log->dir + root, sizeof log->dir - root, "/Application") > 0;
+    if (!ok) {
         free(log);
         return fail(ERROR_FILE_NOT_FOUND), NULL;
     }
-    closedir(d);
     errno = 0;
     return log;
 }
@@ -380,10 +384,8 @@ int BackupEventLog(void *eventLog, const char *backupFile)
     unsigned long *numbers = NULL;
     size_t count = 0, cap = 0;
     DIR *dir = opendir(log->dir);
-    if (!dir)
-        return fail(ERROR_FILE_NOT_FOUND);
     struct dirent *e;
-    while ((e = readdir(dir)) != NULL) {
+    while (dir && (e = readdir(dir)) != NULL) {
         char *end;
         unsigned long n = strtoul(e->d_name, &end, 10);
         if (end == e->d_name || e->d_name[0] < '0' || e->d_name[0] > '9' || strcmp(end, ".log") != 0)
@@ -395,7 +397,8 @@ int BackupEventLog(void *eventLog, const char *backupFile)
         }
         numbers[count++] = n;
     }
-    closedir(dir);
+    if (dir)
+        closedir(dir);
     qsort(numbers, count, sizeof *numbers, compare_numbers);
 
     int fd = open(backupFile, O_WRONLY | O_CREAT | O_EXCL, 0644);
