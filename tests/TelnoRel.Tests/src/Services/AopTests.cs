@@ -5,6 +5,7 @@ using AopAlliance.Intercept;
 using Enterprise.Common.Aop;
 using Enterprise.Common.Remoting;
 using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Common.SideBySide;
 using Enterprise.Common.Services;
 using Xunit;
 
@@ -108,6 +109,39 @@ namespace TelnoRel.Tests.Services
             Assert.Equal(0, terminator.Terminations);
             Assert.Throws<OutOfMemoryException>(() => proxy.Add(1, 0));
             Assert.Equal(1, terminator.Terminations);
+        }
+
+        private sealed class RecordingActivationContext : IActivationContext, IActivatedContext
+        {
+            public readonly List<string> Trace = new List<string>();
+
+            public IActivatedContext Activate()
+            {
+                Trace.Add("activated");
+                return this;
+            }
+
+            public void Deactivate()
+            {
+                Trace.Add("deactivated");
+            }
+
+            public void Dispose()
+            {
+                Deactivate();
+            }
+        }
+
+        [Fact]
+        public void TheActivationContextIsActiveForTheWholeCall()
+        {
+            var context = new RecordingActivationContext();
+            var proxy = new AspectApplier(new IMethodInterceptor[] { new ActivatingContextAspect(context), new TracingInterceptor("call", context.Trace) })
+                .Apply<ICalculator>(new Calculator());
+
+            Assert.Equal(3, proxy.Add(1, 2));
+            Assert.Throws<InvalidOperationException>(() => proxy.Add(-1, 2));
+            Assert.Equal(new[] { "activated", "call>Add1,2", "call<3", "deactivated", "activated", "call>Add-1,2", "deactivated" }, context.Trace);
         }
 
         [Fact]

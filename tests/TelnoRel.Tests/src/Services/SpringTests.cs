@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using Enterprise.Common.Helpers;
+using System.Linq;
 using Enterprise.Common.LiteContainer;
+using Enterprise.Common.LiteContainer.EagerInitialization;
 using Enterprise.Common.LiteContainer.ObjectProviders;
 using Enterprise.Common.Spring;
 using Xunit;
@@ -67,6 +69,52 @@ namespace TelnoRel.Tests.Services
                 }
                 Assert.Throws<ApplicationException>(() => new EmbeddedApplicationContext("Missing.xml, TelnoRel.Tests"));
                 Assert.Throws<ArgumentException>(() => new EmbeddedApplicationContext("Missing.xml"));
+            }
+        }
+
+        private sealed class OverridableContainer : LiteContainerBase
+        {
+            public OverridableContainer(ILiteContainerContentManager container) : base(container)
+            {
+                Counter = RegisterSingleton(() => Counter, () => new DisposalCounter());
+                Holder = RegisterSingleton(() => Holder, () => new CounterHolder(Counter()) { Name = "lite" });
+            }
+
+            public Func<DisposalCounter> Counter { get; private set; }
+
+            public Func<CounterHolder> Holder { get; private set; }
+        }
+
+        [Fact]
+        public void AnOverrideFileReplacesObjectsOfTheLiteContainerById()
+        {
+            var fileName = "Override-" + Guid.NewGuid().ToString("N") + ".xml";
+            var file = Path.Combine(SpringContainerProperties.ContainerDirectoryFullPath, fileName);
+            Directory.CreateDirectory(SpringContainerProperties.ContainerDirectoryFullPath);
+            File.WriteAllText(file, FileContext.Replace("'holder'", "'Holder'").Replace("value='counter'", "value='Counter'"));
+            try
+            {
+                var inner = new LiteIocContainer(new RecordingLogger());
+                var initialized = false;
+                new EagerObjectsInitializer(inner).Add(() => initialized = true);
+                using (var container = new XmlOverridableLiteContainer(inner, new RecordingLogger(), fileName))
+                {
+                    var typed = new OverridableContainer(container);
+                    container.OnProvidersRegistrationIsComplete();
+
+                    Assert.True(initialized);
+                    Assert.Equal("file", typed.Holder().Name);
+                    Assert.Same(typed.Counter(), typed.Holder().Counter);
+                    Assert.Equal(2, container.ObjectProviderDescriptors.Count());
+                }
+                using (var plain = new XmlOverridableLiteContainer(new LiteIocContainer(new RecordingLogger()), new RecordingLogger(), "Absent.xml"))
+                {
+                    Assert.Equal("lite", new OverridableContainer(plain).Holder().Name);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
