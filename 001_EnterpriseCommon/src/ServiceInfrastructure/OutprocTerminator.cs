@@ -8,6 +8,7 @@ namespace Enterprise.Common.ServiceInfrastructure
     public class OutprocTerminator : IProcessTerminator, ITerminationWaiter
     {
         private readonly object _terminationObject;
+        private bool _terminationStarted;
 
         public OutprocTerminator()
         {
@@ -18,8 +19,8 @@ namespace Enterprise.Common.ServiceInfrastructure
         {
             lock (_terminationObject)
             {
-                // Pulse wakes only a thread already waiting; a pulse sent before WaitTermination
-                // starts waiting is lost.
+                // The flag keeps a request that comes before WaitTermination starts waiting.
+                _terminationStarted = true;
                 Monitor.Pulse(_terminationObject);
             }
         }
@@ -28,7 +29,10 @@ namespace Enterprise.Common.ServiceInfrastructure
         {
             lock (_terminationObject)
             {
-                Monitor.Wait(_terminationObject);
+                while (!_terminationStarted)
+                {
+                    Monitor.Wait(_terminationObject);
+                }
             }
         }
     }

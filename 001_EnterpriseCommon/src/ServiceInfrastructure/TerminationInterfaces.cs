@@ -3,12 +3,13 @@ using System.ServiceModel;
 namespace Enterprise.Common.ServiceInfrastructure
 {
     /// <summary>
-    /// Published by a child process: the parent asks it over WCF to end.
+    /// Published by a child process: the parent asks it over WCF to end, then waits for the process to exit
+    /// (one way: the child may be gone before a reply could be sent).
     /// </summary>
     [ServiceContract]
     public interface IProcessTerminator
     {
-        [OperationContract]
+        [OperationContract(IsOneWay = true)]
         void StartTermination();
     }
 
