@@ -153,5 +153,91 @@ namespace TelnoRel.Tests.Services
             var failedFast = Assert.ThrowsAny<Exception>(() => CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(Actions.DoNothing));
             Assert.IsType<ProcessInitializationFailedException>(failedFast.InnerException);
         }
+
+        private sealed class Blocker : IParallelExecuteIfResourceIsNotAquiredGuard
+        {
+            public bool Acquired;
+
+            public T TryExecuteIfNotAquired<T>(Func<T> execute, Func<T> ifAquired)
+            {
+                return Acquired ? ifAquired() : execute();
+            }
+        }
+
+        /// <summary>
+        /// The host hands the controller its fallback manager; this one falls back until SwitchToRealMode.
+        /// </summary>
+        private sealed class SimpleFallbackManager : IFallbackManager
+        {
+            private bool _inFallbackMode;
+
+            public TResult InvokeSafely<TResult>(Func<TResult> invokeRemote, Func<TResult> invokeFallback,
+                Func<Exception, bool> isSwitchToFallbackException, Action<Exception> onSwitchToFallback)
+            {
+                if (_inFallbackMode)
+                    return invokeFallback();
+                try
+                {
+                    return invokeRemote();
+                }
+                catch (Exception exception)
+                {
+                    if (!isSwitchToFallbackException(exception))
+                        throw;
+                    _inFallbackMode = true;
+                    onSwitchToFallback(exception);
+                    return invokeFallback();
+                }
+            }
+
+            public void SwitchToRealMode()
+            {
+                _inFallbackMode = false;
+            }
+        }
+
+        private static int GetChildProcessId(IProcessServiceInstanceController controller)
+        {
+            return controller.Operate((provider, timeout, invalidator) => provider.GetService<IChildProcess>().GetProcessId(), TimeSpan.FromSeconds(30));
+        }
+
+        [Fact]
+        public void TheControllerKeepsOneChildRestartsItAfterItEndsAndReloadsOnRequest()
+        {
+            var blocker = new Blocker();
+            var starter = new SynchronizedServiceProcessStarter(CreateStarter(TimeSpan.FromSeconds(30), new RecordingLogger<ProcessLifeCycleEvents>()), blocker);
+            var controllerLogger = new RecordingLogger<SingleProcessServiceInstanceControllerEvents>();
+            var single = new SingleProcessServiceInstanceController(starter, new TcpServiceProviderFromProcess(), _jobExecuter,
+                controllerLogger, CreateKiller(), _dumps, new NoAspectApplier(), 10);
+            var controller = new FallbackedProcessServiceInstanceControllerWrapper(
+                new TimeoutingProcessServiceInstanceController(single, _timeoutingExecuter), new SimpleFallbackManager(), _logger);
+            try
+            {
+                var first = GetChildProcessId(controller);
+                Assert.Equal(first, GetChildProcessId(controller));
+
+                controller.Reload();
+                var reloaded = GetChildProcessId(controller);
+                Assert.NotEqual(first, reloaded);
+                Assert.True(Process.GetProcessById(first).WaitForExit(10000));
+
+                CreateKiller().KillProcess(Process.GetProcessById(reloaded));
+                for (var i = 0; i < 100 && !controllerLogger.Messages.Contains("ServiceWasDestroyed: "); i++)
+                    System.Threading.Thread.Sleep(100);
+                blocker.Acquired = true;
+                Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
+                Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
+
+                blocker.Acquired = false;
+                controller.Reload();
+                var restarted = GetChildProcessId(controller);
+                Assert.NotEqual(reloaded, restarted);
+                Assert.Empty(_dumps.ProcessIds);
+            }
+            finally
+            {
+                single.Dispose();
+            }
+        }
     }
 }
