@@ -1,5 +1,6 @@
 using System;
 using Enterprise.Common;
+using Enterprise.Common.Aop;
 using Enterprise.Common.ServiceInfrastructure;
 using Enterprise.Common.Services;
 using Xunit;
@@ -60,6 +61,25 @@ namespace TelnoRel.Tests.Services
 
             Assert.Contains(logger.Messages, message => message.Contains("broken"));
             Assert.False(handler.HandleError(new InvalidOperationException("broken")));
+        }
+
+        [Fact]
+        public void TheDcomProviderAnswersThroughTheAdapterWithItsPublishedServicesInTheirAspects()
+        {
+            var calculator = new Calculator();
+            var logger = new RecordingLogger();
+            var provider = new Provider(new AspectApplier(new LocalInterceptor(new LocalWrapper(calculator))),
+                new[] { PublishedService.GenericCreatePublishedService<ICalculator>(new Calculator()) })
+            {
+                Logger = logger,
+                LoggingGetServiceError = "GetService failed"
+            };
+            var adapter = new ComProviderAdapter(provider);
+
+            Assert.Equal(5, adapter.GetService<ICalculator>().Add(2, 3));
+            Assert.Equal(1, calculator.Calls);
+            Assert.Throws<InvalidOperationException>(() => adapter.GetService(typeof(IDisposable)));
+            Assert.Contains(logger.Messages, message => message.Contains("GetService failed: " + typeof(IDisposable).AssemblyQualifiedName));
         }
 
         [Fact]
