@@ -40,6 +40,10 @@ namespace TelnoRel.Tests.Logging
             Assert.Equal("kB", localizer.GetLocalizedString(SizeUnit.Kilobytes));
             Assert.Equal(SizeUnit.Megabytes, localizer.GetValueFromLocalizedString("MB"));
             Assert.Throws<ArgumentException>(() => localizer.GetValueFromLocalizedString("GB"));
+            var byAttribute = new AttributeBasedEnumValueLocalizer<SizeUnit>(provider);
+            Assert.Equal("MB", byAttribute.GetLocalizedString(SizeUnit.Megabytes));
+            Assert.Equal(SizeUnit.Kilobytes, byAttribute.GetValueFromLocalizedString("kB"));
+            Assert.Throws<InvalidOperationException>(() => byAttribute.GetValueFromLocalizedString("GB"));
 
             using (var folder = new TestFolder())
             {

@@ -3,9 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
+using AopAlliance.Intercept;
+using Enterprise.Common;
+using Enterprise.Common.Aop;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.ExecutionContext;
 using Enterprise.Logging;
+using Enterprise.Logging.Aop;
 using Enterprise.Logging.ComponentLogging;
 using Enterprise.Logging.TraceListeners;
 using EnterpriseResources;
@@ -180,6 +184,42 @@ namespace TelnoRel.Tests.Logging
                 Environment.NewLine + "Computer name: " + Environment.MachineName + Environment.NewLine, fullListener.Lines[0]);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}\tECXT7\t\d+\tVerbose\tUpdater:\tfound 3$", fullListener.Lines[1]);
             Assert.Equal(2, fullListener.Lines.Count);
+        }
+
+        public interface IScanner
+        {
+            string Scan(string path);
+        }
+
+        private sealed class Scanner : IScanner
+        {
+            public string Scan(string path)
+            {
+                Guard.CheckNotNull(path, "path");
+                return new ExecutionContextManager().GetCurrentExecutionContext();
+            }
+        }
+
+        [Fact]
+        public void InterceptedCallsRunInAnExecutionContextOfTheirOwnAndAreLogged()
+        {
+            var logger = new RecordingLogger();
+            var scanner = new AspectApplier(new IMethodInterceptor[]
+            {
+                new ExecutionContextDefiningInterceptor(new ExecutionContextNameGenerator()),
+                new LoggingInterceptor(new TrivialVerboseLogger(logger), logger)
+            }).Apply<IScanner>(new Scanner());
+
+            var first = scanner.Scan(@"c:\");
+            var second = scanner.Scan(@"d:\");
+            Assert.Throws<ArgumentNullException>(() => scanner.Scan(null));
+
+            Assert.Matches(@"^ECXT\d+$", first);
+            Assert.NotEqual(first, second);
+            Assert.Equal("-", new ExecutionContextManager().GetCurrentExecutionContext());
+            Assert.Equal(new[] { @"None IScanner.Scan(c:\) called", "None IScanner.Scan returned " + first }, logger.Entries.Take(2));
+            Assert.Equal("None IScanner.Scan(null) called", logger.Entries[4]);
+            Assert.StartsWith("Error IScanner.Scan failed" + Environment.NewLine + "System.ArgumentNullException", logger.Entries[5]);
         }
 
         [Fact]
