@@ -8,6 +8,8 @@ using Enterprise.Common;
 using Enterprise.Common.Aop;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.ExecutionContext;
+using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Common.Services.Wcf;
 using Enterprise.Logging;
 using Enterprise.Logging.Aop;
 using Enterprise.Logging.ComponentLogging;
@@ -243,6 +245,44 @@ namespace TelnoRel.Tests.Logging
             Assert.Equal(first, seenByThread);
             Assert.Equal(first, seenByNextCall);
             Assert.Equal("-", manager.GetCurrentExecutionContext());
+        }
+
+        [System.ServiceModel.ServiceContract]
+        public interface IExecutionContextEcho
+        {
+            [System.ServiceModel.OperationContract]
+            string GetExecutionContext();
+        }
+
+        private sealed class ExecutionContextEcho : IExecutionContextEcho
+        {
+            public string GetExecutionContext()
+            {
+                return new ExecutionContextManager().GetCurrentExecutionContext();
+            }
+        }
+
+        [Fact]
+        public void ExecutionContextIdIsCarriedAcrossWcfCalls()
+        {
+            var freePort = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            freePort.Start();
+            var port = ((System.Net.IPEndPoint)freePort.LocalEndpoint).Port;
+            freePort.Stop();
+            var describer = new WcfServiceTcpEndpointDescriber("localhost", port, string.Empty,
+                System.ServiceModel.SecurityMode.None, System.ServiceModel.TransferMode.Buffered);
+            var manager = new ExecutionContextManager();
+
+            using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
+            using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
+            {
+                manager.SetExecutionContext("ECXT42");
+                var inService = client.GetService().GetExecutionContext();
+                manager.ClearExecutionContext();
+
+                Assert.Equal("ECXT42", inService);
+                Assert.Equal("-", client.GetService().GetExecutionContext());
+            }
         }
     }
 }
