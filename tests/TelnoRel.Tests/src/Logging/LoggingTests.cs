@@ -272,17 +272,35 @@ namespace TelnoRel.Tests.Logging
             var describer = new WcfServiceTcpEndpointDescriber("localhost", port, string.Empty,
                 System.ServiceModel.SecurityMode.None, System.ServiceModel.TransferMode.Buffered);
             var manager = new ExecutionContextManager();
-
-            using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
-            using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
+            string inService = null;
+            string afterClearing = null;
+            Exception failure = null;
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host or a channel,
+            // so the calls run on a thread of their own.
+            var calling = new System.Threading.Thread(() =>
             {
-                manager.SetExecutionContext("ECXT42");
-                var inService = client.GetService().GetExecutionContext();
-                manager.ClearExecutionContext();
+                try
+                {
+                    using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
+                    using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
+                    {
+                        manager.SetExecutionContext("ECXT42");
+                        inService = client.GetService().GetExecutionContext();
+                        manager.ClearExecutionContext();
+                        afterClearing = client.GetService().GetExecutionContext();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            });
+            calling.Start();
+            calling.Join();
 
-                Assert.Equal("ECXT42", inService);
-                Assert.Equal("-", client.GetService().GetExecutionContext());
-            }
+            Assert.Null(failure);
+            Assert.Equal("ECXT42", inService);
+            Assert.Equal("-", afterClearing);
         }
     }
 }
