@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -75,7 +76,10 @@ namespace TelnoRel.Tests
             Assert.Contains("GenericDataGatherer<WindowsEventLog> has detected the following entities to collect info about:", trace);
             Assert.Contains("\tSystem", trace);
             grabbers.ForEach(grabber => ((IDisposable)grabber).Dispose());
-            Assert.Throws<System.Reflection.TargetInvocationException>(() => new GenericDataGatherer<EventLogGrabber>("n", "N", "d", new[] { "NoSuchLog" }).Produce().ToList());
+            using (var existing = new TemporaryFile())
+            {
+                Assert.Throws<System.ComponentModel.Win32Exception>(() => new EventLog { Log = "System" }.ExportEventsToFile(existing.FullPath));
+            }
         }
     }
 }
