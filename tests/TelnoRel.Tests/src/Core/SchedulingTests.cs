@@ -62,25 +62,19 @@ namespace TelnoRel.Tests.Core
 
             public ITaskRunner GetTaskRunner(string taskId)
             {
-                return new Runner(this, taskId);
+                return new Runner { Runs = Runs, TaskId = taskId };
             }
 
             private sealed class Runner : ITaskRunner
             {
-                private readonly Runners _runners;
-                private readonly string _taskId;
-
-                public Runner(Runners runners, string taskId)
-                {
-                    _runners = runners;
-                    _taskId = taskId;
-                }
+                public List<string> Runs;
+                public string TaskId;
 
                 public void Run(TaskStartReason startReason)
                 {
-                    lock (_runners.Runs)
+                    lock (Runs)
                     {
-                        _runners.Runs.Add(_taskId + " " + startReason);
+                        Runs.Add(TaskId + " " + startReason);
                     }
                 }
             }
