@@ -57,6 +57,44 @@ namespace TelnoRel.Tests.Core
             Assert.Equal("job failed", strategy.Exceptions[0].Message);
         }
 
+        private sealed class InlineExecuter : IJobExecuter
+        {
+            public void Add(Job job)
+            {
+                job.Action();
+            }
+
+            public void Dispose()
+            {
+            }
+        }
+
+        private sealed class DisposedOnlySuppressed : IJobExceptionHandlingStrategy
+        {
+            public readonly List<Exception> Exceptions = new List<Exception>();
+
+            public void NotifyOnException(Exception exception)
+            {
+                Exceptions.Add(exception);
+            }
+
+            public bool ShouldRethrow(Exception exception)
+            {
+                return !(exception is ObjectDisposedException);
+            }
+        }
+
+        [Fact]
+        public void StrategyDecidesWhichJobExceptionsPassOn()
+        {
+            var strategy = new DisposedOnlySuppressed();
+            var executer = new ExceptionHandlingJobExecuter(new InlineExecuter(), strategy);
+
+            executer.Add(() => { throw new ObjectDisposedException("gone"); });
+            Assert.Throws<InvalidOperationException>(() => executer.Add(() => { throw new InvalidOperationException(); }));
+            Assert.Equal(2, strategy.Exceptions.Count);
+        }
+
         [Fact]
         public void DelayedJobRunsOnceAfterItsDelayAndACancelledOneNever()
         {
