@@ -63,6 +63,15 @@ namespace Enterprise.Common.Patterns.ObjectsPooling
         }
 
 
+        /// <summary>
+        /// For objects that are made without their invalidator.
+        /// </summary>
+        public ObjectsPool(Func<TObject> createObject, int serviceInstancesCap)
+            : this(invalidator => createObject(), serviceInstancesCap)
+        {
+        }
+
+
         public TResult Operate<TResult>(
             Func<TObject, TimeSpan, IPooledObjectInvalidator, TResult> operate, TimeSpan timeout)
         {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Enterprise.Common;
 using Enterprise.Common.Collections;
 using Enterprise.Common.DataTypes;
@@ -98,6 +99,47 @@ namespace TelnoRel.Tests.Core
             Assert.False(typeof(Marked).HasCustomAttribute<ObsoleteAttribute>());
             Assert.Throws<NotSupportedException>(() => typeof(Marked).RequestCustomAttribute<ObsoleteAttribute>(() => new NotSupportedException()));
             Assert.Equal("Name", IntrospectionHelpers.GetPropertyName<Marked, string>(marked => marked.Name));
+        }
+
+        private sealed class Listener
+        {
+            public static int Calls;
+
+            public void Handle()
+            {
+                Calls++;
+            }
+
+            public void HandleText(string text)
+            {
+                Calls += text.Length;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Action ListenWeaklyToACollectedListener()
+        {
+            return Weak.Action(new Listener().Handle);
+        }
+
+        [Fact]
+        public void WeakDelegatesCallTheirTargetOnlyWhileItLives()
+        {
+            Listener.Calls = 0;
+            var listener = new Listener();
+            Weak.Action(listener.Handle)();
+            Weak.Action<string>(listener.HandleText)("abc");
+            Assert.Equal(4, Listener.Calls);
+
+            var forgotten = ListenWeaklyToACollectedListener();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            forgotten();
+            Assert.Equal(4, Listener.Calls);
+
+            var local = 0;
+            Assert.Throws<ArgumentException>(() => Weak.Action(() => local++));
+            GC.KeepAlive(listener);
         }
 
         [Fact]

@@ -66,7 +66,7 @@ namespace TelnoRel.Tests.Core
         public void TimeoutingPoolInvalidatesAnObjectWhoseOperationRunsTooLong()
         {
             var created = 0;
-            var pool = new ObjectsPool<Resource>(invalidator => new Resource(Interlocked.Increment(ref created)), 1);
+            var pool = new ObjectsPool<Resource>(() => new Resource(Interlocked.Increment(ref created)), 1);
             var timeouting = new TimeoutingObjectsPool<Resource>(pool, new TimeoutingExecuter(
                 new ExceptionHandlingJobExecuter(new ThreadPooledJobExecuter(), new RecordingStrategy()), new RecordingLogger(), new CurrentTimeProvider()));
             var release = new ManualResetEvent(false);
