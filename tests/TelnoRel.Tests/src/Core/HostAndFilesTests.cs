@@ -166,7 +166,11 @@ namespace TelnoRel.Tests.Core
         public void AssemblyIsLoadedFromTheCodeBaseFolderOfTheResolver()
         {
             var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AnyCpuDll");
-            var name = "CoreResolverProbe" + Guid.NewGuid().ToString("N");
+            const string name = "CoreResolverProbe";
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
             Directory.CreateDirectory(folder);
             var builder = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName(name), AssemblyBuilderAccess.Save, folder);
             builder.DefineDynamicModule(name, name + ".dll").DefineType("Probe", TypeAttributes.Public).CreateType();
