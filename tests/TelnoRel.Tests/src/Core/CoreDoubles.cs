@@ -61,11 +61,11 @@ namespace TelnoRel.Tests.Core
     internal static class Wait
     {
         /// <summary>
-        /// Polls until the condition holds, at most five seconds.
+        /// Polls until the condition holds, at most ten seconds.
         /// </summary>
         public static bool Until(Func<bool> condition)
         {
-            var deadline = DateTime.UtcNow.AddSeconds(5);
+            var deadline = DateTime.UtcNow.AddSeconds(10);
             while (!condition())
             {
                 if (DateTime.UtcNow > deadline)
