@@ -1,3 +1,4 @@
+using Enterprise.Common;
 using Enterprise.Common.Logging;
 using Enterprise.Configuration;
 using Enterprise.Configuration.Subsets;
