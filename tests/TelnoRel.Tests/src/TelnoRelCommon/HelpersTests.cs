@@ -1,11 +1,13 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using Enterprise.Common;
 using Enterprise.Notifications;
 using TelnoRel.Common;
 using TelnoRel.Common.Centralization;
 using TelnoRel.Common.Notifications;
+using TelnoRel.Common.Streaming;
 using Xunit;
 
 namespace TelnoRel.Tests.TelnoRelCommon
@@ -68,6 +70,21 @@ namespace TelnoRel.Tests.TelnoRelCommon
         {
             Assert.Equal(@"server1\task7", new CentralizedTaskId("task7", "server1").ToString());
             Assert.Throws<ArgumentNullException>(() => new CentralizedTaskId("", "server1"));
+        }
+
+        [Fact]
+        public void StreamsAreCopiedAndLeftRewound()
+        {
+            var source = new MemoryStream(new byte[] { 1, 2, 3 });
+
+            var copy = new MemoryStreamFactory().CreateStream(source);
+            Assert.Equal(new object[] { 0L, 3L }, new object[] { copy.Position, copy.Length });
+            using (new StreamProcessingSuitableStateGuarantor(source))
+            {
+                Assert.Equal(0, source.Position);
+                source.ReadByte();
+            }
+            Assert.Equal(0, source.Position);
         }
 
         private sealed class FixedBasesIssueDateProvider : BasesIssueDateEntityProviderBase

@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Enterprise.Common.DatabaseAccess;
+using Enterprise.Common.Helpers;
+using Enterprise.Common.Logging;
+using TelnoRel.Common;
+using TelnoRel.Common.Logging;
+using TelnoRel.Common.Logging.Configuration;
+using TelnoRel.Resources.Strings;
+using Xunit;
+
+namespace TelnoRel.Tests.TelnoRelCommon
+{
+    public class LoggingTests
+    {
+        [Fact]
+        public void EachComponentNumbersItsEventsFromItsRangeAndSomeKeepInformationOutOfTheEventLog()
+        {
+            var common = LogEventIds.GetCommonEventsSettings();
+
+            Assert.Equal(1201, common.GetEventId(EventSeverity.Error, Component.Updater));
+            Assert.Equal(5003, common.GetEventId(EventSeverity.Information, Component.AntivirusScanner));
+            Assert.Equal(60, common.AllEventIds.Distinct().Count());
+            Assert.Equal(new bool?[] { true, true, false, false }, new[] { 5003, 1202, 1203, 5004 }.Select(common.DoWriteToEventLog));
+            Assert.Throws<InvalidOperationException>(() => common.GetEventId(EventSeverity.Error, "Unknown"));
+        }
+
+        [Fact]
+        public void AGroupNumbersItsEventsByPositionUnlessAnEventHasItsOwnId()
+        {
+            var settings = EveryLoggerEvent().ToArray();
+            settings[1].EventId = 7000;
+            settings[2].WriteToEventLog = true;
+            settings[2].Severity = EventSeverity.Error;
+            var group = new LogEventGroupSettings<TelnoRelLoggerEvents>(6100, settings) { WriteToEventLog = false, Severity = EventSeverity.Warning };
+
+            Assert.Equal(new[] { 6100, 7000, 6102 }, group.AllEventIds.Take(3));
+            Assert.Equal(6108, group.GetEventId(TelnoRelLoggerEvents.FileExcludedAsServiceFile, Component.Infrastructure));
+            Assert.Equal(new bool?[] { false, true }, new[] { 6100, 6102 }.Select(group.DoWriteToEventLog));
+            Assert.Throws<ArgumentException>(() => group.DoWriteToEventLog(6101));
+            var parent = new LogEventAttributes { Severity = EventSeverity.Information };
+            Assert.Equal(EventSeverity.Error, group.GetEventSeverity(parent, TelnoRelLoggerEvents.ContentServiceIsUnavailable));
+            Assert.Equal(EventSeverity.Warning, group.GetEventSeverity(parent, TelnoRelLoggerEvents.UnauthorizedAccess));
+            Assert.Equal(6108, new LogEventGroupSettings<TelnoRelLoggerEvents>(6100).AllEventIds.Last());
+
+            Assert.Throws<ArgumentException>(() => new LogEventGroupSettings<TelnoRelLoggerEvents>(6100, settings.Skip(1).ToArray()));
+            Assert.Throws<ArgumentException>(() => new LogEventGroupSettings<TelnoRelLoggerEvents>(6100, settings.Concat(settings.Take(1)).ToArray()));
+        }
+
+        [Fact]
+        public void LogHeadersTellTheVersionTheTimeOffsetAndTheConnectionStringWithoutPassword()
+        {
+            var resources = new StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture);
+            var connection = new ConnectionStringFactory { ConnectionString = "Server=sqlhost;Database=TelnoRelDb;User ID=sa;Password=secret;Pwd=other" };
+            var headers = new LogHeadersProvider(resources, connection).GetLogHeaders().ToList();
+
+            Assert.Contains(AssemblyHelper.GetProductVersion(), headers[0].ToString());
+            Assert.Equal("Local time offset: " + DateTime.Now.ToString("zzz"), headers[1].ToString());
+            Assert.Equal("SQL connection string: server=sqlhost;database=TelnoRelDb;user id=sa", headers[2].ToString());
+            connection.ConnectionString = "Server=sqlhost;Password";
+            Assert.Equal("SQL connection string: ", headers[2].ToString());
+        }
+
+        [Fact]
+        public void MemoryStreamsAreLoggedAsTheirLengthAndPositionOnly()
+        {
+            var summary = new MemoryStreamShortInfoProvider();
+            var stream = new MemoryStream(new byte[] { 1, 2, 3 }) { Position = 1 };
+
+            Assert.Equal("(MemoryStream: Length=3, Position=1)", summary.Handle(stream));
+            Assert.False(summary.CanHandle(new BufferedStream(stream)));
+            Assert.False(summary.CanHandle(null));
+        }
+
+        private static System.Collections.Generic.IEnumerable<LogEventSettings<TelnoRelLoggerEvents>> EveryLoggerEvent()
+        {
+            return Enum.GetValues(typeof(TelnoRelLoggerEvents)).Cast<TelnoRelLoggerEvents>()
+                .Select(eventType => new LogEventSettings<TelnoRelLoggerEvents> { EventType = eventType });
+        }
+
+        private sealed class ConnectionStringFactory : IDatabaseConnectionFactory
+        {
+            public string ConnectionString { get; set; }
+
+            public IDbConnection CreateOpenedConnection()
+            {
+                throw new NotSupportedException();
+            }
+        }
+    }
+}
