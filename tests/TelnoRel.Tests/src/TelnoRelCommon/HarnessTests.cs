@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using Enterprise.Common;
 using Enterprise.Common.Logging;
+using Enterprise.Common.Threading;
 using Microsoft.Win32;
 using ReactiveTests.Interfaces;
 using TelnoRel.Common.ReactiveTests;
 using TelnoRel.Common.TestHarness;
+using TelnoRel.Common.Threading;
+using TelnoRel.Tests.Core;
 using TelnoRel.Common.Vsapi;
 using Xunit;
 
@@ -90,6 +93,20 @@ namespace TelnoRel.Tests.TelnoRelCommon
                 Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Shared Tools\Web Server Extensions\AVScanner");
             }
             Assert.False(VsapiRegistrationChecker.IsVsapiRegistered());
+        }
+
+        [Fact]
+        public void TheDecoratedQueueWritesTheErrorOfAJobAndRunsTheNextOne()
+        {
+            var logger = new RecordingLogger();
+            var ran = false;
+            var executer = JobExecuterDecorators.GetQueuedLoggingJobExecuterFactory(logger)
+                .CreateQueuedJobExecuter(new BlockingQueue<Job>(), JobExecuterCleanupBehaviour.ExecuteAllOnDispose);
+            executer.Add(new Job(() => { throw new InvalidOperationException("job failed"); }, () => { }));
+            executer.Add(new Job(() => ran = true, () => { }));
+
+            Assert.True(Wait.Until(() => ran));
+            Assert.StartsWith("Error: System.InvalidOperationException: job failed", Assert.Single(logger.Messages));
         }
 
         private sealed class RecordingEventRiser : IEventRiser
