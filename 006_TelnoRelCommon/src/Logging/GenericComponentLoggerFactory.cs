@@ -31,6 +31,17 @@ namespace TelnoRel.Common.Logging
 		}
 
 		/// <summary>
+		/// The first call for an event type and component id creates the logger; later calls get
+		/// the same one.
+		/// </summary>
+		public IComponentIdAwareComponentLogger<T> GetComponentLogger<T>(string componentId) where T : struct
+		{
+			return (IComponentIdAwareComponentLogger<T>)_getComponentLoggerMemoizer
+				.GetValue(typeof(T), eventType => new ConcurrentMemoizer<string, object>())
+				.GetValue(componentId, CreateComponentLogger<T>);
+		}
+
+		/// <summary>
 		/// T is the event type struct the component logger numbers its events by.
 		/// </summary>
 		private IComponentIdAwareComponentLogger<T> CreateComponentLogger<T>(

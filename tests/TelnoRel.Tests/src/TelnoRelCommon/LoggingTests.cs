@@ -1,11 +1,13 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.Logging;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
 using TelnoRel.Common;
 using TelnoRel.Common.Logging;
 using TelnoRel.Common.Logging.Configuration;
@@ -51,6 +53,50 @@ namespace TelnoRel.Tests.TelnoRelCommon
         }
 
         [Fact]
+        public void LoggingSettingsResolveIdsAndSeveritiesPerEventTypeAndLetTheEventLogFilterThrough()
+        {
+            var settings = new LoggingSettings(LogEventIds.GetCommonEventsSettings(),
+                new LogEventGroupSettings<TelnoRelLoggerEvents>(LogEventIds.TelnoRelLoggerEventsRangeStart) { Severity = EventSeverity.Warning })
+                { WriteToEventLog = false };
+
+            Assert.Equal(1201, settings.GetEventIdResolver<EventSeverity>(Component.Updater)(EventSeverity.Error));
+            Assert.Equal(6104, settings.GetEventIdResolver<TelnoRelLoggerEvents>(Component.Updater)(TelnoRelLoggerEvents.FarmIsUnavaliable));
+            Assert.Equal(EventSeverity.Warning, settings.GetEventSeverityResolver<TelnoRelLoggerEvents>(Component.Updater)(TelnoRelLoggerEvents.FarmIsUnavaliable));
+            Assert.Equal(EventSeverity.Error, settings.GetEventSeverityResolver<EventSeverity>(Component.Updater)(EventSeverity.Error));
+            Assert.Equal(new[] { true, false, false }, new[] { 5003, 1203, 6100 }.Select(settings.Allow));
+            var filter = new LoggingSettingsFactory(settings).CreateEventLogTraceFilter();
+            Assert.True(filter.ShouldTrace(null, "source", TraceEventType.Error, 5003, "message", null, null, null));
+            Assert.False(filter.ShouldTrace(null, "source", TraceEventType.Information, 1203, "message", null, null, null));
+            Assert.Throws<InvalidOperationException>(() => settings.GetEventIdResolver<InstalledFeatures>(Component.Updater)(InstalledFeatures.Service));
+
+            Assert.Throws<ArgumentException>(() => new LoggingSettings(LogEventIds.GetCommonEventsSettings(), LogEventIds.GetCommonEventsSettings()));
+            Assert.Throws<ArgumentException>(() => new LoggingSettings(LogEventIds.GetCommonEventsSettings(), new LogEventGroupSettings<TelnoRelLoggerEvents>(LogEventIds.UpdaterErrorsRangeStart)));
+        }
+
+        [Fact]
+        public void ComponentsAreCodedInTheirListOrder()
+        {
+            var lookup = LoggingComponentIds.GetCategoryCodeLookuper();
+
+            Assert.Equal(new short[] { 1, 2, 12 }, new[] { Component.BackupStorage, Component.Updater, Component.Infrastructure }.Select(lookup.GetCategoryCode));
+        }
+
+        [Fact]
+        public void TheServiceLoggerWritesEveryMessageToItsListenerAndClosesIt()
+        {
+            var listener = new RecordingTraceListener();
+            using (var logger = new ServiceLogger(listener))
+            {
+                logger.Write("service started", EventSeverity.Information, Component.Infrastructure, 6003);
+                logger.Write("details", EventSeverity.Verbose, Component.Infrastructure, 6004);
+                Assert.False(listener.Closed);
+            }
+
+            Assert.Equal(new[] { "Information 6003 service started", "Verbose 6004 details" }, listener.Entries);
+            Assert.True(listener.Closed);
+        }
+
+        [Fact]
         public void LogHeadersTellTheVersionTheTimeOffsetAndTheConnectionStringWithoutPassword()
         {
             var resources = new StringResourcesProviderFactory().CreateResourceProvider(CultureInfo.InvariantCulture);
@@ -79,6 +125,40 @@ namespace TelnoRel.Tests.TelnoRelCommon
         {
             return Enum.GetValues(typeof(TelnoRelLoggerEvents)).Cast<TelnoRelLoggerEvents>()
                 .Select(eventType => new LogEventSettings<TelnoRelLoggerEvents> { EventType = eventType });
+        }
+
+        private sealed class RecordingTraceListener : TraceListener
+        {
+            public readonly System.Collections.Generic.List<string> Entries = new System.Collections.Generic.List<string>();
+            public bool Closed { get; private set; }
+
+            public override void TraceData(TraceEventCache eventCache, string source, TraceEventType eventType, int id, object data)
+            {
+                Entries.Add(eventType + " " + id + " " + ((LogEntry)data).Message);
+            }
+
+            public override void Write(string message) { }
+            public override void WriteLine(string message) { }
+
+            protected override void Dispose(bool disposing)
+            {
+                Closed = true;
+            }
+        }
+
+        private sealed class LoggingSettingsFactory : ILoggingSettingsFactory
+        {
+            private readonly LoggingSettings _settings;
+
+            public LoggingSettingsFactory(LoggingSettings settings)
+            {
+                _settings = settings;
+            }
+
+            public LoggingSettings CreateLoggingSettings()
+            {
+                return _settings;
+            }
         }
 
         private sealed class ConnectionStringFactory : IDatabaseConnectionFactory
