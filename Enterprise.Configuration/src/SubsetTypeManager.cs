@@ -43,10 +43,24 @@ namespace Enterprise.Configuration.Persistence
 
 namespace Enterprise.Configuration
 {
+    using Enterprise.Common.XmlSerialization;
+
     /// <summary>
     /// Hands out the XML serializers of configuration subsets.
     /// </summary>
     public interface IXmlSubsetSerializerProvider
     {
+    }
+
+    public sealed class XmlSubsetSerializerProvider : IXmlSubsetSerializerProvider
+    {
+        private readonly SubsetTypeManager _subsetTypeManager;
+        private readonly IXmlSerializerProvider _xmlSerializerProvider;
+
+        public XmlSubsetSerializerProvider(SubsetTypeManager subsetTypeManager, IXmlSerializerProvider xmlSerializerProvider)
+        {
+            _subsetTypeManager = subsetTypeManager;
+            _xmlSerializerProvider = xmlSerializerProvider;
+        }
     }
 }
