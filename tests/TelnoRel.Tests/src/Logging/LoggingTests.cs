@@ -3,9 +3,15 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
+using AopAlliance.Intercept;
+using Enterprise.Common;
+using Enterprise.Common.Aop;
 using Enterprise.Common.Logging;
 using Enterprise.Common.Logging.ExecutionContext;
+using Enterprise.Common.ServiceInfrastructure;
+using Enterprise.Common.Services.Wcf;
 using Enterprise.Logging;
+using Enterprise.Logging.Aop;
 using Enterprise.Logging.ComponentLogging;
 using Enterprise.Logging.TraceListeners;
 using EnterpriseResources;
@@ -182,6 +188,42 @@ namespace TelnoRel.Tests.Logging
             Assert.Equal(2, fullListener.Lines.Count);
         }
 
+        public interface IScanner
+        {
+            string Scan(string path);
+        }
+
+        private sealed class Scanner : IScanner
+        {
+            public string Scan(string path)
+            {
+                Guard.CheckNotNull(path, "path");
+                return new ExecutionContextManager().GetCurrentExecutionContext();
+            }
+        }
+
+        [Fact]
+        public void InterceptedCallsRunInAnExecutionContextOfTheirOwnAndAreLogged()
+        {
+            var logger = new RecordingLogger();
+            var scanner = new AspectApplier(new IMethodInterceptor[]
+            {
+                new ExecutionContextDefiningInterceptor(new ExecutionContextNameGenerator()),
+                new LoggingInterceptor(new TrivialVerboseLogger(logger), logger)
+            }).Apply<IScanner>(new Scanner());
+
+            var first = scanner.Scan(@"c:\");
+            var second = scanner.Scan(@"d:\");
+            Assert.Throws<ArgumentNullException>(() => scanner.Scan(null));
+
+            Assert.Matches(@"^ECXT\d+$", first);
+            Assert.NotEqual(first, second);
+            Assert.Equal("-", new ExecutionContextManager().GetCurrentExecutionContext());
+            Assert.Equal(new[] { @"None IScanner.Scan(c:\) called", "None IScanner.Scan returned " + first }, logger.Entries.Take(2));
+            Assert.Equal("None IScanner.Scan(null) called", logger.Entries[4]);
+            Assert.StartsWith("Error IScanner.Scan failed" + Environment.NewLine + "System.ArgumentNullException", logger.Entries[5]);
+        }
+
         [Fact]
         public void ExecutionContextIdIsKeptAcrossCallsAndThreadsUntilCleared()
         {
@@ -203,6 +245,62 @@ namespace TelnoRel.Tests.Logging
             Assert.Equal(first, seenByThread);
             Assert.Equal(first, seenByNextCall);
             Assert.Equal("-", manager.GetCurrentExecutionContext());
+        }
+
+        [System.ServiceModel.ServiceContract]
+        public interface IExecutionContextEcho
+        {
+            [System.ServiceModel.OperationContract]
+            string GetExecutionContext();
+        }
+
+        private sealed class ExecutionContextEcho : IExecutionContextEcho
+        {
+            public string GetExecutionContext()
+            {
+                return new ExecutionContextManager().GetCurrentExecutionContext();
+            }
+        }
+
+        [Fact]
+        public void ExecutionContextIdIsCarriedAcrossWcfCalls()
+        {
+            var freePort = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            freePort.Start();
+            var port = ((System.Net.IPEndPoint)freePort.LocalEndpoint).Port;
+            freePort.Stop();
+            var describer = new WcfServiceTcpEndpointDescriber("localhost", port, string.Empty,
+                System.ServiceModel.SecurityMode.None, System.ServiceModel.TransferMode.Buffered);
+            var manager = new ExecutionContextManager();
+            string inService = null;
+            string afterClearing = null;
+            Exception failure = null;
+            // Mono's WCF leaves an ambient transaction on the thread that opens a host or a channel,
+            // so the calls run on a thread of their own.
+            var calling = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
+                    using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
+                    {
+                        manager.SetExecutionContext("ECXT42");
+                        inService = client.GetService().GetExecutionContext();
+                        manager.ClearExecutionContext();
+                        afterClearing = client.GetService().GetExecutionContext();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            });
+            calling.Start();
+            calling.Join();
+
+            Assert.Null(failure);
+            Assert.Equal("ECXT42", inService);
+            Assert.Equal("-", afterClearing);
         }
     }
 }
