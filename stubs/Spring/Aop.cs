@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using AopAlliance.Aop;
 using AopAlliance.Intercept;
 using Castle.DynamicProxy;
@@ -25,8 +26,7 @@ namespace Spring.Aop.Framework
     /// <summary>
     /// Makes a proxy of the target that shows the added interfaces and runs the added advices, in the order
     /// added, around each call. A target source stands for the target it gives; a target that does not show the
-    /// interfaces gives a proxy without target, whose interceptors do the calls themselves. The target is called
-    /// through its interfaces, so it may itself be a proxy (a WCF channel).
+    /// interfaces is never called: the interceptors do the calls themselves.
     /// </summary>
     public class ProxyFactory
     {
@@ -64,11 +64,10 @@ namespace Spring.Aop.Framework
         {
             var interfaces = _interfaces.Count > 0 ? _interfaces : _target.GetType().GetInterfaces().ToList();
             KeepInterfaceAttributesOffTheProxy(interfaces);
-            var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToArray();
-            var additionalInterfaces = interfaces.Skip(1).ToArray();
-            return interfaces.All(type => type.IsInstanceOfType(_target))
-                ? Generator.CreateInterfaceProxyWithTargetInterface(interfaces[0], additionalInterfaces, _target, interceptors)
-                : Generator.CreateInterfaceProxyWithoutTarget(interfaces[0], additionalInterfaces, interceptors);
+            var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToList();
+            if (interfaces.All(type => type.IsInstanceOfType(_target)))
+                interceptors.Add(new TargetInvoker(_target));
+            return Generator.CreateInterfaceProxyWithoutTarget(interfaces[0], interfaces.Skip(1).ToArray(), interceptors.ToArray());
         }
 
         /// <summary>
@@ -83,6 +82,32 @@ namespace Spring.Aop.Framework
                 {
                     if (AttributesKeptOff.Add(attributeType))
                         AttributesToAvoidReplicating.Add(attributeType);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Calls the target last, through reflection: a target that is itself a proxy (a WCF channel under
+        /// Mono) does not pass the type checks of a proxy built around a target.
+        /// </summary>
+        private sealed class TargetInvoker : Castle.DynamicProxy.IInterceptor
+        {
+            private readonly object _target;
+
+            public TargetInvoker(object target)
+            {
+                _target = target;
+            }
+
+            public void Intercept(IInvocation invocation)
+            {
+                try
+                {
+                    invocation.ReturnValue = invocation.Method.Invoke(_target, invocation.Arguments);
+                }
+                catch (TargetInvocationException exception)
+                {
+                    ExceptionDispatchInfo.Capture(exception.InnerException).Throw();
                 }
             }
         }

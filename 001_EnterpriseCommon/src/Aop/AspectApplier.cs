@@ -63,7 +63,7 @@ namespace Enterprise.Common.Aop
         {
             AdvancedGuard.CheckValuesNotNull(new {service, serviceType});
             Guard.CheckTrue<ArgumentException>(serviceType.IsInterface, () => new ArgumentException(string.Format("serviceType ({0}) must be an interface.", serviceType), "serviceType"));
-            Guard.CheckTrue<ArgumentException>(serviceType.IsAssignableFrom(service.GetType()), () => new ArgumentException(string.Format("Service {0} must support interface {1}.", service.GetType(), serviceType), "service"));
+            Guard.CheckTrue<ArgumentException>(serviceType.IsInstanceOfType(service), () => new ArgumentException(string.Format("Service {0} must support interface {1}.", service.GetType(), serviceType), "service"));
         }
     }
 }

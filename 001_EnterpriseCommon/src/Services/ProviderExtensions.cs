@@ -11,7 +11,7 @@ namespace Enterprise.Common.Services
             var service = provider.GetService(typeof(T));
             Guard.CheckNotNull<object, ContractViolationException>(service, () => new ContractViolationException("IProvider.GetService returned null."));
 
-            if (!typeof(T).IsAssignableFrom(service.GetType()))
+            if (!(service is T))
                 throw new ContractViolationException(string.Format("IProvider.GetService returned {0} in a request for {1} which is not supported by {2}.", service.GetType(), typeof(T), service.GetType()));
 
             return (T) service;

@@ -196,6 +196,11 @@ namespace TelnoRel.Tests.Services
             }
         }
 
+        private Process StartedProcess(int processId)
+        {
+            lock (_processes) return _processes.Find(process => process.Id == processId);
+        }
+
         private static int GetChildProcessId(IProcessServiceInstanceController controller)
         {
             return controller.Operate((provider, timeout, invalidator) => provider.GetService<IChildProcess>().GetProcessId(), TimeSpan.FromSeconds(30));
@@ -219,9 +224,9 @@ namespace TelnoRel.Tests.Services
                 controller.Reload();
                 var reloaded = GetChildProcessId(controller);
                 Assert.NotEqual(first, reloaded);
-                Assert.True(Process.GetProcessById(first).WaitForExit(10000));
+                Assert.True(StartedProcess(first).WaitForExit(10000));
 
-                CreateKiller().KillProcess(Process.GetProcessById(reloaded));
+                CreateKiller().KillProcess(StartedProcess(reloaded));
                 for (var i = 0; i < 100 && !controllerLogger.Messages.Contains("ServiceWasDestroyed: "); i++)
                     System.Threading.Thread.Sleep(100);
                 blocker.Acquired = true;

@@ -57,4 +57,32 @@ namespace TelnoRel.Tests.Services
             Disposals++;
         }
     }
+
+    public static class OwnThread
+    {
+        /// <summary>
+        /// Runs a test on a thread of its own: Mono's WCF leaves the transaction scope that it opens with a
+        /// channel factory or a listener as the opening thread's ambient transaction, which must not follow
+        /// the test onto the pool threads of other tests.
+        /// </summary>
+        public static void Run(Action test)
+        {
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    test();
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            });
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+    }
 }

@@ -63,6 +63,7 @@ namespace TelnoRel.Tests.Services
 
     public class WcfTests
     {
+
         private sealed class Callback : IEchoCallback
         {
             public readonly ManualResetEventSlim Received = new ManualResetEventSlim();
@@ -78,41 +79,48 @@ namespace TelnoRel.Tests.Services
         [Fact]
         public void PublishedServicesAnswerThroughEachKindOfClientWrapper()
         {
-            var describer = Loopback.CreateDescriber();
-            var callsManager = new RemoteCallsManager();
-            var applier = new AspectApplier(new RemoteCallsAllowanceInterceptor(callsManager));
-            using (new WcfServicesPublisher(new[] { PublishedService.GenericCreatePublishedService(applier.Apply<IEcho>(new EchoService())) }, describer))
+            OwnThread.Run(() =>
             {
-                using (var wrapper = new WcfServiceWrapperFactory(describer).GetWrapper<IEcho>())
-                    Assert.Equal("echo plain", wrapper.GetService().Echo("plain"));
-                using (var wrapper = new WcfReflectedServiceWrapperFactory().Create(typeof(IEcho), describer))
-                    Assert.Equal("echo reflected", ((IEcho) wrapper.GetService()).Echo("reflected"));
-                using (var local = new WcfLocalServiceProvider(describer))
+                var describer = Loopback.CreateDescriber();
+                var callsManager = new RemoteCallsManager();
+                var applier = new AspectApplier(new RemoteCallsAllowanceInterceptor(callsManager));
+                using (new WcfServicesPublisher(new[] { PublishedService.GenericCreatePublishedService(applier.Apply<IEcho>(new EchoService())) }, describer))
                 {
-                    Assert.Equal("echo local", local.GetService<IEcho>().Echo("local"));
-                    var wrapping = new WrappingServiceProvider(local, new AspectApplier(new LocalInterceptor(new LocalWrapper(local.GetService<IEcho>()))));
-                    Assert.Equal("echo wrapped", wrapping.GetService<IEcho>().Echo("wrapped"));
+                    using (var wrapper = new WcfServiceWrapperFactory(describer).GetWrapper<IEcho>())
+                        Assert.Equal("echo plain", wrapper.GetService().Echo("plain"));
+                    using (var wrapper = new WcfReflectedServiceWrapperFactory().Create(typeof(IEcho), describer))
+                        Assert.Equal("echo reflected", ((IEcho) wrapper.GetService()).Echo("reflected"));
+                    using (var local = new WcfLocalServiceProvider(describer))
+                    {
+                        Assert.Equal("echo local", local.GetService<IEcho>().Echo("local"));
+                        var wrapping = new WrappingServiceProvider(local, new AspectApplier(new LocalInterceptor(new LocalWrapper(local.GetService<IEcho>()))));
+                        Assert.Equal("echo wrapped", wrapping.GetService<IEcho>().Echo("wrapped"));
 
-                    callsManager.ShutdownRemoteCallsHandling();
-                    Assert.ThrowsAny<FaultException>(() => local.GetService<IEcho>().Echo("late"));
+                        callsManager.ShutdownRemoteCallsHandling();
+                        Assert.ThrowsAny<FaultException>(() => local.GetService<IEcho>().Echo("late"));
+                    }
                 }
-            }
+            });
         }
 
         [Fact]
         public void ADuplexServiceCallsBack()
         {
-            var describer = Loopback.CreateDescriber();
-            var callback = new Callback();
-            using (new WcfServicesPublisher(new[] { PublishedService.CreatePublishedService(new EchoService(), typeof(IDuplexEcho)) }, describer))
+            OwnThread.Run(() =>
             {
-                var wrapper = new DuplexWcfServiceWrapperFactory(describer, new IEndpointBehavior[0]).GetWrapper<IDuplexEcho>(callback);
-                wrapper.GetService().Say("hello");
-                Assert.True(callback.Received.Wait(10000));
-                Assert.Equal("said hello", callback.Text);
-                // Mono's duplex channel refuses Close(TimeSpan.Zero), which .NET takes as "close at once".
-                Record.Exception(() => wrapper.Dispose());
-            }
+                var describer = Loopback.CreateDescriber();
+                var callback = new Callback();
+                using (new WcfServicesPublisher(new[] { PublishedService.CreatePublishedService(new EchoService(), typeof(IDuplexEcho)) }, describer))
+                {
+                    var wrapper = new DuplexWcfServiceWrapperFactory(describer, new IEndpointBehavior[0]).GetWrapper<IDuplexEcho>(callback);
+                    wrapper.GetService().Say("hello");
+                    Assert.True(callback.Received.Wait(10000));
+                    Assert.Equal("said hello", callback.Text);
+                    // Mono's duplex channel refuses Close(TimeSpan.Zero), which .NET takes as "close at once".
+                    Record.Exception(() => wrapper.Dispose());
+                    ((ICommunicationObject) wrapper.GetService()).Abort();
+                }
+            });
         }
     }
 }
