@@ -33,7 +33,7 @@ namespace TelnoRel.Tests.Services
         {
             Environment.SetEnvironmentVariable("OUTPROC_CHILD_DIR", _folder.Path);
             Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", null);
-            _jobExecuter = new UnorderedJobExecuterFactory().CreateJobExecuter(new LoggingStrategy(_logger));
+            _jobExecuter = new ExceptionHandlingJobExecuter(new OwnThreadJobExecuter(), new LoggingStrategy(_logger));
             _timeoutingExecuter = new TimeoutingExecuter(_jobExecuter, _logger, new CurrentTimeProvider());
         }
 
@@ -46,6 +46,21 @@ namespace TelnoRel.Tests.Services
                     process.Kill();
             }
             _folder.Dispose();
+        }
+
+        /// <summary>
+        /// The WCF channels to the children are opened in jobs: each runs on a thread of its own (see OwnThread).
+        /// </summary>
+        private sealed class OwnThreadJobExecuter : IJobExecuter
+        {
+            public void Add(Job job)
+            {
+                new System.Threading.Thread(() => job.Action()) { IsBackground = true }.Start();
+            }
+
+            public void Dispose()
+            {
+            }
         }
 
         private sealed class LoggingStrategy : IJobExceptionHandlingStrategy
@@ -120,38 +135,44 @@ namespace TelnoRel.Tests.Services
         [Fact]
         public void AStartedChildIsEndedThroughItsTerminatorAndOneThatDoesNotAnswerIsKilled()
         {
-            var lifeCycle = new RecordingLogger<ProcessLifeCycleEvents>();
-            var exited = new System.Threading.ManualResetEventSlim();
-            var process = CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(exited.Set);
-            Assert.Contains(lifeCycle.Messages, message => message.StartsWith("ProcessStarted"));
+            OwnThread.Run(() =>
+            {
+                var lifeCycle = new RecordingLogger<ProcessLifeCycleEvents>();
+                var exited = new System.Threading.ManualResetEventSlim();
+                var process = CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(exited.Set);
+                Assert.Contains(lifeCycle.Messages, message => message.StartsWith("ProcessStarted"));
 
-            CreateKiller().KillProcess(process);
-            Assert.True(process.WaitForExit(5000));
-            Assert.True(exited.Wait(5000));
-            Assert.Empty(_dumps.ProcessIds);
+                CreateKiller().KillProcess(process);
+                Assert.True(process.WaitForExit(5000));
+                Assert.True(exited.Wait(5000));
+                Assert.Empty(_dumps.ProcessIds);
 
-            Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "silent");
-            Assert.Throws<TimeoutException>(() => CreateStarter(TimeSpan.FromSeconds(2), lifeCycle).Start(Actions.DoNothing));
+                Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "silent");
+                Assert.Throws<TimeoutException>(() => CreateStarter(TimeSpan.FromSeconds(2), lifeCycle).Start(Actions.DoNothing));
 
-            var unanswering = Process.Start(new ProcessStartInfo(_processes[0].StartInfo.FileName) { UseShellExecute = false });
-            _processes.Add(unanswering);
-            File.WriteAllText(Path.Combine(_folder.Path, unanswering.Id + ".ports"), "1024 1025");
-            CreateKiller().KillProcess(unanswering);
-            Assert.True(unanswering.WaitForExit(5000));
-            Assert.Equal(new[] { unanswering.Id }, _dumps.ProcessIds);
+                var unanswering = Process.Start(new ProcessStartInfo(_processes[0].StartInfo.FileName) { UseShellExecute = false });
+                _processes.Add(unanswering);
+                File.WriteAllText(Path.Combine(_folder.Path, unanswering.Id + ".ports"), "1024 1025");
+                CreateKiller().KillProcess(unanswering);
+                Assert.True(unanswering.WaitForExit(5000));
+                Assert.Equal(new[] { unanswering.Id }, _dumps.ProcessIds);
+            });
         }
 
         [Fact]
         public void AChildThatFailsToInitializeOrFailsFastEndsWithoutTheToken()
         {
-            var lifeCycle = new RecordingLogger<ProcessLifeCycleEvents>();
-            Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "fail");
-            var failed = Assert.ThrowsAny<Exception>(() => CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(Actions.DoNothing));
-            Assert.IsType<ProcessInitializationFailedException>(failed.InnerException);
+            OwnThread.Run(() =>
+            {
+                var lifeCycle = new RecordingLogger<ProcessLifeCycleEvents>();
+                Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "fail");
+                var failed = Assert.ThrowsAny<Exception>(() => CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(Actions.DoNothing));
+                Assert.IsType<ProcessInitializationFailedException>(failed.InnerException);
 
-            Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "failfast");
-            var failedFast = Assert.ThrowsAny<Exception>(() => CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(Actions.DoNothing));
-            Assert.IsType<ProcessInitializationFailedException>(failedFast.InnerException);
+                Environment.SetEnvironmentVariable("OUTPROC_CHILD_MODE", "failfast");
+                var failedFast = Assert.ThrowsAny<Exception>(() => CreateStarter(TimeSpan.FromSeconds(30), lifeCycle).Start(Actions.DoNothing));
+                Assert.IsType<ProcessInitializationFailedException>(failedFast.InnerException);
+            });
         }
 
         private sealed class Blocker : IParallelExecuteIfResourceIsNotAquiredGuard
@@ -209,40 +230,43 @@ namespace TelnoRel.Tests.Services
         [Fact]
         public void TheControllerKeepsOneChildRestartsItAfterItEndsAndReloadsOnRequest()
         {
-            var blocker = new Blocker();
-            var starter = new SynchronizedServiceProcessStarter(CreateStarter(TimeSpan.FromSeconds(30), new RecordingLogger<ProcessLifeCycleEvents>()), blocker);
-            var controllerLogger = new RecordingLogger<SingleProcessServiceInstanceControllerEvents>();
-            var single = new SingleProcessServiceInstanceController(starter, new TcpServiceProviderFromProcess(), _jobExecuter,
-                controllerLogger, CreateKiller(), _dumps, new NoAspectApplier(), 10);
-            var controller = new FallbackedProcessServiceInstanceControllerWrapper(
-                new TimeoutingProcessServiceInstanceController(single, _timeoutingExecuter), new SimpleFallbackManager(), _logger);
-            try
+            OwnThread.Run(() =>
             {
-                var first = GetChildProcessId(controller);
-                Assert.Equal(first, GetChildProcessId(controller));
+                var blocker = new Blocker();
+                var starter = new SynchronizedServiceProcessStarter(CreateStarter(TimeSpan.FromSeconds(30), new RecordingLogger<ProcessLifeCycleEvents>()), blocker);
+                var controllerLogger = new RecordingLogger<SingleProcessServiceInstanceControllerEvents>();
+                var single = new SingleProcessServiceInstanceController(starter, new TcpServiceProviderFromProcess(), _jobExecuter,
+                    controllerLogger, CreateKiller(), _dumps, new NoAspectApplier(), 10);
+                var controller = new FallbackedProcessServiceInstanceControllerWrapper(
+                    new TimeoutingProcessServiceInstanceController(single, _timeoutingExecuter), new SimpleFallbackManager(), _logger);
+                try
+                {
+                    var first = GetChildProcessId(controller);
+                    Assert.Equal(first, GetChildProcessId(controller));
 
-                controller.Reload();
-                var reloaded = GetChildProcessId(controller);
-                Assert.NotEqual(first, reloaded);
-                Assert.True(StartedProcess(first).WaitForExit(10000));
+                    controller.Reload();
+                    var reloaded = GetChildProcessId(controller);
+                    Assert.NotEqual(first, reloaded);
+                    Assert.True(StartedProcess(first).WaitForExit(10000));
 
-                CreateKiller().KillProcess(StartedProcess(reloaded));
-                for (var i = 0; i < 100 && !controllerLogger.Messages.Contains("ServiceWasDestroyed: "); i++)
-                    System.Threading.Thread.Sleep(100);
-                blocker.Acquired = true;
-                Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
-                Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
+                    CreateKiller().KillProcess(StartedProcess(reloaded));
+                    for (var i = 0; i < 100 && !controllerLogger.Messages.Contains("ServiceWasDestroyed: "); i++)
+                        System.Threading.Thread.Sleep(100);
+                    blocker.Acquired = true;
+                    Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
+                    Assert.Throws<ServiceInFallbackModeException>(() => GetChildProcessId(controller));
 
-                blocker.Acquired = false;
-                controller.Reload();
-                var restarted = GetChildProcessId(controller);
-                Assert.NotEqual(reloaded, restarted);
-                Assert.Empty(_dumps.ProcessIds);
-            }
-            finally
-            {
-                single.Dispose();
-            }
+                    blocker.Acquired = false;
+                    controller.Reload();
+                    var restarted = GetChildProcessId(controller);
+                    Assert.NotEqual(reloaded, restarted);
+                    Assert.Empty(_dumps.ProcessIds);
+                }
+                finally
+                {
+                    single.Dispose();
+                }
+            });
         }
     }
 }

@@ -63,7 +63,7 @@ namespace TelnoRel.Tests.Services
         /// <summary>
         /// Runs a test on a thread of its own: Mono's WCF leaves the transaction scope that it opens with a
         /// channel factory or a listener as the opening thread's ambient transaction, which must not follow
-        /// the test onto the pool threads of other tests.
+        /// the test onto the pool threads of other tests. A test that hangs fails after two minutes.
         /// </summary>
         public static void Run(Action test)
         {
@@ -78,9 +78,10 @@ namespace TelnoRel.Tests.Services
                 {
                     failure = exception;
                 }
-            });
+            }) { IsBackground = true };
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("The test did not end within two minutes");
             if (failure != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         }
