@@ -3,9 +3,11 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Enterprise.Common;
+using Enterprise.Configuration.Storage;
 using Enterprise.Notifications;
 using TelnoRel.Common;
 using TelnoRel.Common.Centralization;
+using TelnoRel.Common.Configuration;
 using TelnoRel.Common.Notifications;
 using TelnoRel.Common.Streaming;
 using Xunit;
@@ -85,6 +87,21 @@ namespace TelnoRel.Tests.TelnoRelCommon
                 source.ReadByte();
             }
             Assert.Equal(0, source.Position);
+        }
+
+        [ClusterStored]
+        private sealed class ClusterSettings
+        {
+        }
+
+        [Fact]
+        public void ClusterStoredSubsetsAndTheListedOnesAreKeptInFiles()
+        {
+            var factory = new ClusterOrFileStorageFactory("configuration", new SerializableConfigurationStorageFactoryParameters(typeof(Uri)));
+
+            Assert.True(factory.CanHandleSubsetType(typeof(ClusterSettings)));
+            Assert.True(factory.CanHandleSubsetType(typeof(Uri)));
+            Assert.False(factory.CanHandleSubsetType(typeof(string)));
         }
 
         private sealed class FixedBasesIssueDateProvider : BasesIssueDateEntityProviderBase

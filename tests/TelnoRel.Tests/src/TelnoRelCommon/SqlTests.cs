@@ -11,6 +11,7 @@ using Enterprise.Common.DatabaseAccess;
 using Enterprise.Configuration.Subsets.DeploymentInformation;
 using TelnoRel.Common;
 using TelnoRel.Common.DatabaseAccess;
+using TelnoRel.Tests.Core;
 using Xunit;
 using IsolationLevel = System.Transactions.IsolationLevel;
 
@@ -49,26 +50,32 @@ namespace TelnoRel.Tests.TelnoRelCommon
             Assert.Equal(1, calls);
         }
 
+        /// <summary>
+        /// Mono's WCF dispatcher can leave a completed transaction scope on a pool thread that a later
+        /// test runs on, so the test starts outside any ambient transaction.
+        /// </summary>
         [Fact]
         public void TheConnectionOpensInsideTheTransactionThatCompletesOnDispose()
         {
             var factory = new EnlistingConnectionFactory();
-
-            using (var transaction = new TransactionScopedThreadConnectionFactory(factory).OpenTransaction(IsolationLevel.Serializable))
+            using (new TransactionScope(TransactionScopeOption.Suppress))
             {
-                Assert.Equal(IsolationLevel.Serializable, Transaction.Current.IsolationLevel);
-                transaction.Complete();
-            }
-            Assert.Equal(TransactionStatus.Committed, factory.Outcome);
+                using (var transaction = new TransactionScopedThreadConnectionFactory(factory).OpenTransaction(IsolationLevel.Serializable))
+                {
+                    Assert.Equal(IsolationLevel.Serializable, Transaction.Current.IsolationLevel);
+                    transaction.Complete();
+                }
+                Assert.True(Wait.Until(() => factory.Outcome == TransactionStatus.Committed));
 
-            using (new TransactionScopedThreadConnection(factory))
-            {
-            }
-            Assert.Equal(TransactionStatus.Aborted, factory.Outcome);
+                using (new TransactionScopedThreadConnection(factory))
+                {
+                }
+                Assert.True(Wait.Until(() => factory.Outcome == TransactionStatus.Aborted));
 
-            factory.Fail = true;
-            Assert.Throws<InvalidOperationException>(() => new TransactionScopedThreadConnection(factory));
-            Assert.Null(Transaction.Current);
+                factory.Fail = true;
+                Assert.Throws<InvalidOperationException>(() => new TransactionScopedThreadConnection(factory));
+                Assert.Null(Transaction.Current);
+            }
         }
 
         /// <summary>
