@@ -7,6 +7,7 @@ using Enterprise.Common.Threading;
 using Microsoft.Win32;
 using ReactiveTests.Interfaces;
 using TelnoRel.Common.ReactiveTests;
+using TelnoRel.Common.SideBySide;
 using TelnoRel.Common.TestHarness;
 using TelnoRel.Common.Threading;
 using TelnoRel.Tests.Core;
@@ -107,6 +108,32 @@ namespace TelnoRel.Tests.TelnoRelCommon
 
             Assert.True(Wait.Until(() => ran));
             Assert.StartsWith("Error: System.InvalidOperationException: job failed", Assert.Single(logger.Messages));
+        }
+
+        [Fact]
+        public void JobsRunInsideTheObjectStoreActivationContext()
+        {
+            var manifest = Path.Combine(Path.GetDirectoryName(typeof(ActivationContextFactory).Assembly.Location), "ObjectStoreAnyCPU.manifest");
+            Assert.ThrowsAny<Exception>(() => ActivationContextFactory.CreateObjectStoreActivationContext());
+            File.WriteAllText(manifest, "<assembly xmlns=\"urn:schemas-microsoft-com:asm.v1\" manifestVersion=\"1.0\"/>");
+            try
+            {
+                var jobs = new ServicesTests.QueuedJobs();
+                var ran = 0;
+                using (var context = ActivationContextFactory.CreateObjectStoreActivationContext())
+                {
+                    var executer = new ContextActivatingJobExecuterDecorator(jobs, context);
+                    executer.Add(new Job(() => { throw new InvalidOperationException("job failed"); }, () => { }));
+                    executer.Add(new Job(() => ran++, () => { }));
+                    Assert.Throws<InvalidOperationException>(() => jobs.Jobs.Dequeue().Action());
+                    jobs.Jobs.Dequeue().Action();
+                }
+                Assert.Equal(1, ran);
+            }
+            finally
+            {
+                File.Delete(manifest);
+            }
         }
 
         private sealed class RecordingEventRiser : IEventRiser

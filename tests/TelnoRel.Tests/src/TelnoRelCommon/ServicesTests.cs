@@ -35,7 +35,7 @@ namespace TelnoRel.Tests.TelnoRelCommon
             Assert.Throws<ContractViolationException>(() => new X86Service(resources => null));
         }
 
-        private sealed class QueuedJobs : IJobExecuter
+        internal sealed class QueuedJobs : IJobExecuter
         {
             public readonly System.Collections.Generic.Queue<Job> Jobs = new System.Collections.Generic.Queue<Job>();
 
