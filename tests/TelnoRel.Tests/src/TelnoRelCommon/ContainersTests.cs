@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
@@ -79,19 +80,33 @@ namespace TelnoRel.Tests.TelnoRelCommon
                 Assert.Same(greeter(), greeter());
                 logging.CreateComponentLogger<TelnoRelLoggerEvents>().Write("no writer", TelnoRelLoggerEvents.UnauthorizedAccess);
 
+                // Mono's transaction flow channels leave a completed transaction scope as the ambient
+                // transaction of the thread that opens them, so the service is hosted and called on a
+                // thread of its own.
                 var taskManager = new RecordingTaskManager();
-                var describer = definitions.AdministrationServiceEndpointDescriber();
-                var host = new ServiceHost(taskManager);
-                host.AddServiceEndpoint(typeof(ICentralizedRemoteTaskManager), describer.GetServiceBinding(), describer.GetServiceAddress(typeof(ICentralizedRemoteTaskManager)));
-                host.Open();
-                try
+                Exception failure = null;
+                var caller = new Thread(() =>
                 {
-                    administration.CentralizedRemoteTaskManager().RunTask(new CentralizedTaskId("task7", "server1"));
-                }
-                finally
-                {
-                    host.Close();
-                }
+                    var describer = definitions.AdministrationServiceEndpointDescriber();
+                    var host = new ServiceHost(taskManager);
+                    host.AddServiceEndpoint(typeof(ICentralizedRemoteTaskManager), describer.GetServiceBinding(), describer.GetServiceAddress(typeof(ICentralizedRemoteTaskManager)));
+                    try
+                    {
+                        host.Open();
+                        administration.CentralizedRemoteTaskManager().RunTask(new CentralizedTaskId("task7", "server1"));
+                    }
+                    catch (Exception exception)
+                    {
+                        failure = exception;
+                    }
+                    finally
+                    {
+                        host.Close();
+                    }
+                });
+                caller.Start();
+                caller.Join();
+                Assert.Null(failure);
                 Assert.Equal(@"server1\task7", taskManager.Started);
                 Assert.Same(administration.SubsetStatusNotifier(), administration.SubsetStatusNotifier());
 

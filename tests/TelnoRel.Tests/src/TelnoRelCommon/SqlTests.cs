@@ -51,8 +51,9 @@ namespace TelnoRel.Tests.TelnoRelCommon
         }
 
         /// <summary>
-        /// Mono's WCF dispatcher can leave a completed transaction scope on a pool thread that a later
-        /// test runs on, so the test starts outside any ambient transaction.
+        /// Mono's WCF transaction flow channels leave a completed transaction scope as the ambient
+        /// transaction of the thread that opens them, which a later test may run on: the test starts
+        /// outside any ambient transaction.
         /// </summary>
         [Fact]
         public void TheConnectionOpensInsideTheTransactionThatCompletesOnDispose()
