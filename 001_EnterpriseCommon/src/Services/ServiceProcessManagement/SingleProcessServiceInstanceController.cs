@@ -156,7 +156,7 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			try
 			{
 				var poolOfProvidedServices = new ObjectsPool<IProvider>(
-					() => new WrappingServiceProvider(
+					invalidator => new WrappingServiceProvider(
 						_serviceProviderFromProcess.GetProviderFromProcess(serviceProcess),
 						_toProvidedServicesAspectApplier),
 						_maxServiceUsageCount);
