@@ -79,6 +79,7 @@ namespace TelnoRel.Tests.TelnoRelCommon
                 Assert.Equal("hello box", greeter().Greet("box"));
                 Assert.Same(greeter(), greeter());
                 logging.CreateComponentLogger<TelnoRelLoggerEvents>().Write("no writer", TelnoRelLoggerEvents.UnauthorizedAccess);
+                logging.SupportInformationLogger().Log("no writer either");
 
                 // Mono's transaction flow channels leave a completed transaction scope as the ambient
                 // transaction of the thread that opens them, so the service is hosted and called on a
