@@ -62,7 +62,7 @@ namespace Spring.Aop.Framework
 
         public object GetProxy()
         {
-            var interfaces = _interfaces.Count > 0 ? _interfaces : _target.GetType().GetInterfaces().ToList();
+            var interfaces = _interfaces;
             KeepInterfaceAttributesOffTheProxy(interfaces);
             var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToList();
             if (interfaces.All(type => type.IsInstanceOfType(_target)))
