@@ -12,6 +12,7 @@ namespace Enterprise.Logging
     public sealed class ComponentLogger<T> : IComponentIdAwareComponentLogger<T> where T : struct
     {
         private readonly ILogger _logger;
+        private readonly IEventIdResolverProvider _eventIdResolverProvider;
         private readonly Func<T, int> _getEventId;
         private readonly Func<T, EventSeverity> _getEventSeverity;
 
@@ -19,6 +20,7 @@ namespace Enterprise.Logging
         {
             AdvancedGuard.CheckValuesNotNull(new { logger, eventIdResolverProvider, componentId });
             _logger = logger;
+            _eventIdResolverProvider = eventIdResolverProvider;
             _getEventId = eventIdResolverProvider.GetEventIdResolver<T>(componentId);
             _getEventSeverity = eventIdResolverProvider.GetEventSeverityResolver<T>(componentId);
             ComponentId = componentId;
@@ -34,9 +36,12 @@ namespace Enterprise.Logging
             _logger.Write(string.Format("{0}: {1}", eventType, eventMessage), _getEventSeverity(eventType), ComponentId, _getEventId(eventType));
         }
 
+        /// <summary>
+        /// A message without an event of T goes out with the component's event id for its severity.
+        /// </summary>
         public void Write(EventSeverity severity, string eventMessage)
         {
-            _logger.Write(eventMessage, severity, ComponentId);
+            _logger.Write(eventMessage, severity, ComponentId, _eventIdResolverProvider.GetEventIdResolver<EventSeverity>(ComponentId)(severity));
         }
     }
 

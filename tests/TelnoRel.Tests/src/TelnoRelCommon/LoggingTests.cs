@@ -74,6 +74,21 @@ namespace TelnoRel.Tests.TelnoRelCommon
         }
 
         [Fact]
+        public void ComponentLoggersWriteUntypedMessagesUnderTheComponentsSeverityEventIds()
+        {
+            var settings = new LoggingSettings(LogEventIds.GetCommonEventsSettings(), new LogEventGroupSettings<TelnoRelLoggerEvents>(LogEventIds.TelnoRelLoggerEventsRangeStart) { Severity = EventSeverity.Warning }) { WriteToEventLog = false };
+            var logger = new EventIdsLogger();
+            var updater = new GenericComponentLoggerFactory(logger, settings).GetComponentLogger<TelnoRelLoggerEvents>(Component.Updater);
+
+            updater.WriteWarning("disk almost full");
+            updater.WriteInformation("started");
+            updater.Write("farm", TelnoRelLoggerEvents.FarmIsUnavaliable);
+
+            Assert.Equal(new[] { 1202, 1203, 6104 }, logger.EventIds);
+            Assert.Equal(new[] { true, false }, logger.EventIds.Take(2).Select(settings.Allow));
+        }
+
+        [Fact]
         public void ComponentsAreCodedInTheirListOrder()
         {
             var lookup = LoggingComponentIds.GetCategoryCodeLookuper();
@@ -143,6 +158,16 @@ namespace TelnoRel.Tests.TelnoRelCommon
             protected override void Dispose(bool disposing)
             {
                 Closed = true;
+            }
+        }
+
+        private sealed class EventIdsLogger : ILogger
+        {
+            public readonly System.Collections.Generic.List<int> EventIds = new System.Collections.Generic.List<int>();
+
+            public void Write(string message, EventSeverity eventType, string category, int eventId)
+            {
+                EventIds.Add(eventId);
             }
         }
 
