@@ -18,6 +18,7 @@ using EnterpriseResources;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.Logging.Filters;
 using Microsoft.Practices.EnterpriseLibrary.Logging.Formatters;
+using TelnoRel.Tests.Services;
 using Xunit;
 
 namespace TelnoRel.Tests.Logging
@@ -265,40 +266,22 @@ namespace TelnoRel.Tests.Logging
         [Fact]
         public void ExecutionContextIdIsCarriedAcrossWcfCalls()
         {
-            var freePort = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            freePort.Start();
-            var port = ((System.Net.IPEndPoint)freePort.LocalEndpoint).Port;
-            freePort.Stop();
-            var describer = new WcfServiceTcpEndpointDescriber("localhost", port, string.Empty,
-                System.ServiceModel.SecurityMode.None, System.ServiceModel.TransferMode.Buffered);
+            var describer = Loopback.CreateDescriber();
             var manager = new ExecutionContextManager();
             string inService = null;
             string afterClearing = null;
-            Exception failure = null;
-            // Mono's WCF leaves an ambient transaction on the thread that opens a host or a channel,
-            // so the calls run on a thread of their own.
-            var calling = new System.Threading.Thread(() =>
+            OwnThread.Run(() =>
             {
-                try
+                using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
+                using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
                 {
-                    using (new ServiceHostManager(PublishedService.GenericCreatePublishedService<IExecutionContextEcho>(new ExecutionContextEcho()), describer, null))
-                    using (var client = new WcfServiceWrapper<IExecutionContextEcho>(describer))
-                    {
-                        manager.SetExecutionContext("ECXT42");
-                        inService = client.GetService().GetExecutionContext();
-                        manager.ClearExecutionContext();
-                        afterClearing = client.GetService().GetExecutionContext();
-                    }
-                }
-                catch (Exception exception)
-                {
-                    failure = exception;
+                    manager.SetExecutionContext("ECXT42");
+                    inService = client.GetService().GetExecutionContext();
+                    manager.ClearExecutionContext();
+                    afterClearing = client.GetService().GetExecutionContext();
                 }
             });
-            calling.Start();
-            calling.Join();
 
-            Assert.Null(failure);
             Assert.Equal("ECXT42", inService);
             Assert.Equal("-", afterClearing);
         }

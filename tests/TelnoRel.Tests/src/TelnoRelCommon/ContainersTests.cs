@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.Threading;
 using Enterprise.Common;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;
@@ -12,6 +11,7 @@ using TelnoRel.Common;
 using TelnoRel.Common.Centralization;
 using TelnoRel.Common.LiteContainers;
 using TelnoRel.Common.Logging;
+using TelnoRel.Tests.Services;
 using Xunit;
 
 namespace TelnoRel.Tests.TelnoRelCommon
@@ -81,12 +81,9 @@ namespace TelnoRel.Tests.TelnoRelCommon
                 logging.CreateComponentLogger<TelnoRelLoggerEvents>().Write("no writer", TelnoRelLoggerEvents.UnauthorizedAccess);
                 logging.SupportInformationLogger().Log("no writer either");
 
-                // Mono's transaction flow channels leave a completed transaction scope as the ambient
-                // transaction of the thread that opens them, so the service is hosted and called on a
-                // thread of its own.
+                // Mono's WCF leaves a completed transaction scope on the thread that opens a host or channel (see OwnThread).
                 var taskManager = new RecordingTaskManager();
-                Exception failure = null;
-                var caller = new Thread(() =>
+                OwnThread.Run(() =>
                 {
                     var describer = definitions.AdministrationServiceEndpointDescriber();
                     var host = new ServiceHost(taskManager);
@@ -96,18 +93,11 @@ namespace TelnoRel.Tests.TelnoRelCommon
                         host.Open();
                         administration.CentralizedRemoteTaskManager().RunTask(new CentralizedTaskId("task7", "server1"));
                     }
-                    catch (Exception exception)
-                    {
-                        failure = exception;
-                    }
                     finally
                     {
                         host.Close();
                     }
                 });
-                caller.Start();
-                caller.Join();
-                Assert.Null(failure);
                 Assert.Equal(@"server1\task7", taskManager.Started);
                 Assert.Same(administration.SubsetStatusNotifier(), administration.SubsetStatusNotifier());
 
