@@ -12,7 +12,7 @@ namespace Enterprise.Logging
     public sealed class ComponentLogger<T> : IComponentIdAwareComponentLogger<T> where T : struct
     {
         private readonly ILogger _logger;
-        private readonly IEventIdResolverProvider _eventIdResolverProvider;
+        private readonly Lazy<Func<EventSeverity, int>> _getSeverityEventId;
         private readonly Func<T, int> _getEventId;
         private readonly Func<T, EventSeverity> _getEventSeverity;
 
@@ -20,7 +20,7 @@ namespace Enterprise.Logging
         {
             AdvancedGuard.CheckValuesNotNull(new { logger, eventIdResolverProvider, componentId });
             _logger = logger;
-            _eventIdResolverProvider = eventIdResolverProvider;
+            _getSeverityEventId = new Lazy<Func<EventSeverity, int>>(() => eventIdResolverProvider.GetEventIdResolver<EventSeverity>(componentId));
             _getEventId = eventIdResolverProvider.GetEventIdResolver<T>(componentId);
             _getEventSeverity = eventIdResolverProvider.GetEventSeverityResolver<T>(componentId);
             ComponentId = componentId;
@@ -37,11 +37,12 @@ namespace Enterprise.Logging
         }
 
         /// <summary>
-        /// A message without an event of T goes out with the component's event id for its severity.
+        /// A message without an event of T goes out with the component's event id for its severity; that
+        /// resolver is looked up on the first such message, so a provider without one serves typed events.
         /// </summary>
         public void Write(EventSeverity severity, string eventMessage)
         {
-            _logger.Write(eventMessage, severity, ComponentId, _eventIdResolverProvider.GetEventIdResolver<EventSeverity>(ComponentId)(severity));
+            _logger.Write(eventMessage, severity, ComponentId, _getSeverityEventId.Value(severity));
         }
     }
 
