@@ -20,6 +20,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/stat.h>
 
 #define ERROR_FILE_NOT_FOUND 2
 #define ERROR_PATH_NOT_FOUND 3
@@ -119,6 +120,14 @@ void *CreateActCtxW(const ACTCTXW *actctx)
     if (!file) {
         int error = errno == ENOENT ? ERROR_FILE_NOT_FOUND
                   : errno == ENOTDIR ? ERROR_PATH_NOT_FOUND : ERROR_ACCESS_DENIED;
+        /* Linux says ENOENT for a missing folder too; Windows tells it apart. */
+        char *slash = strrchr(manifest, '/');
+        struct stat folder;
+        if (error == ERROR_FILE_NOT_FOUND && slash && slash != manifest) {
+            *slash = '\0';
+            if (stat(manifest, &folder) != 0)
+                error = ERROR_PATH_NOT_FOUND;
+        }
         free(manifest);
         errno = error;
         return INVALID_HANDLE_VALUE;

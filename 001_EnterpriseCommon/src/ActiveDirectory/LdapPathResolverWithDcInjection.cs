@@ -6,7 +6,7 @@ namespace Enterprise.Common.ActiveDirectory
     {
         #region Fields
 
-        private static readonly Regex _pattern = new Regex(@"(?'schema'\w+://)((?'server'[^=/]+)/)?(?'path'.+)",
+        private static readonly Regex _pattern = new Regex(@"(?'schema'\w+:)(//((?'server'[^=/]+)/)?(?'path'.+)|$)",
                                                            RegexOptions.Compiled);
 
         private readonly string _domainController;
@@ -35,7 +35,9 @@ namespace Enterprise.Common.ActiveDirectory
                 return path;
             }
 
-            return GetGroupValue(match, "schema") + _domainController + "/" + GetGroupValue(match, "path");
+            // A bare schema ("GC:", the global catalog root) names only the controller.
+            var rest = GetGroupValue(match, "path");
+            return GetGroupValue(match, "schema") + "//" + _domainController + (rest.Length == 0 ? string.Empty : "/" + rest);
         }
 
         private static string GetGroupValue(Match match, string groupName)

@@ -24,9 +24,9 @@ namespace Enterprise.Common.Threading
         }
 
         /// <summary>
-        /// Disposes nothing, and the wrapped executer is left to its owner.
+        /// Disposes the wrapped executer: the makers hand out only this wrapper, so it owns it.
         /// </summary>
-        public void Dispose() { }
+        public void Dispose() { _jobExecuter.Dispose(); }
 
         private void ExecuteUsingStrategy(Action action)
         {

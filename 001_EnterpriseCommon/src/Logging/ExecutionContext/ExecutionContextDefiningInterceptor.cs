@@ -9,7 +9,7 @@ namespace Enterprise.Common.Logging.ExecutionContext
     public class ExecutionContextDefiningInterceptor : IMethodInterceptor
     {
         private readonly IExecutionContextNameGenerator _executionContextNameGenerator;
-        private readonly IExecutionContextSetter _executionContextSetter;
+        private readonly IExecutionContextManager _executionContextSetter;
 
         public ExecutionContextDefiningInterceptor(IExecutionContextNameGenerator executionContextNameGenerator)
         {
@@ -23,6 +23,7 @@ namespace Enterprise.Common.Logging.ExecutionContext
         public object Invoke(IMethodInvocation invocation)
         {
             string executionContextName = _executionContextNameGenerator.GenerateContextName();
+            string enclosingContextName = _executionContextSetter.GetCurrentExecutionContext();
             // The id is set before the call so that anything logged during it can read it.
             _executionContextSetter.SetExecutionContext(executionContextName);
             try
@@ -31,9 +32,11 @@ namespace Enterprise.Common.Logging.ExecutionContext
             }
             finally
             {
-                // Cleared even when the call throws; an enclosing id set before this call is freed
-                // too, not restored.
-                _executionContextSetter.ClearExecutionContext();
+                // Restored even when the call throws: the enclosing id, or none ("-") as before.
+                if (enclosingContextName == "-")
+                    _executionContextSetter.ClearExecutionContext();
+                else
+                    _executionContextSetter.SetExecutionContext(enclosingContextName);
             }
         }
     }

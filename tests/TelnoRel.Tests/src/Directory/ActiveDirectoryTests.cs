@@ -49,7 +49,14 @@ namespace TelnoRel.Tests
             Assert.Equal("LDAP://dc1.example.org/ou=People,dc=example,dc=org", resolver.ResolvePath("LDAP://old.example.org/ou=People,dc=example,dc=org"));
             Assert.Equal("GC://dc1.example.org/dc=example,dc=org", resolver.ResolvePath("GC://dc=example,dc=org"));
             Assert.Equal("LDAP://old/dc=org", new LdapPathResolverWithDcInjection(string.Empty).ResolvePath("LDAP://old/dc=org"));
-            Assert.Throws<ArgumentException>(() => new LdapPathResolverWithDcInjection(string.Empty).ResolvePath("GC:"));
+            Assert.Throws<ArgumentException>(() => new LdapPathResolverWithDcInjection(string.Empty).ResolvePath("dc=org"));
+        }
+
+        [Fact]
+        public void ResolverTakesTheGlobalCatalogRootThatOpenGlobalCatalogAsksFor()
+        {
+            Assert.Equal("GC:", new LdapPathResolverWithDcInjection(string.Empty).ResolvePath("GC:"));
+            Assert.Equal("GC://dc1", new LdapPathResolverWithDcInjection("dc1").ResolvePath("GC:"));
         }
 
         [Fact]

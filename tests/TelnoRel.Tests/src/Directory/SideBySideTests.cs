@@ -11,6 +11,7 @@ namespace TelnoRel.Tests
     public class SideBySideTests
     {
         private const int ErrorFileNotFound = 2;
+        private const int ErrorPathNotFound = 3;
 
         private static IntPtr CookieOf(IActivatedContext activated)
         {
@@ -41,6 +42,16 @@ namespace TelnoRel.Tests
                 Assert.Equal(IntPtr.Zero, CookieOf(inner));
                 Assert.Equal(IntPtr.Zero, CookieOf(outer));
                 context.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AManifestInAMissingFolderFailsWithPathNotFound()
+        {
+            using (var folder = new TestFolder())
+            {
+                Assert.ThrowsAny<Exception>(() => new ActivationContext(Path.Combine(folder.Path, "absent", "x.manifest")));
+                Assert.Equal(ErrorPathNotFound, Marshal.GetLastWin32Error());
             }
         }
     }

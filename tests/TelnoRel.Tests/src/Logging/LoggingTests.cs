@@ -225,6 +225,39 @@ namespace TelnoRel.Tests.Logging
             Assert.StartsWith("Error IScanner.Scan failed" + Environment.NewLine + "System.ArgumentNullException", logger.Entries[5]);
         }
 
+        public interface IOuterCall
+        {
+            string[] Call();
+        }
+
+        private sealed class OuterCall : IOuterCall
+        {
+            private readonly IScanner _inner;
+
+            public OuterCall(IScanner inner)
+            {
+                _inner = inner;
+            }
+
+            public string[] Call()
+            {
+                var before = new ExecutionContextManager().GetCurrentExecutionContext();
+                _inner.Scan("x");
+                return new[] { before, new ExecutionContextManager().GetCurrentExecutionContext() };
+            }
+        }
+
+        [Fact]
+        public void AnInterceptedCallInsideAnotherGivesTheCallerItsIdBack()
+        {
+            var applier = new AspectApplier(new IMethodInterceptor[] { new ExecutionContextDefiningInterceptor(new ExecutionContextNameGenerator()) });
+            var seen = applier.Apply<IOuterCall>(new OuterCall(applier.Apply<IScanner>(new Scanner()))).Call();
+
+            Assert.Matches(@"^ECXT\d+$", seen[0]);
+            Assert.Equal(seen[0], seen[1]);
+            Assert.Equal("-", new ExecutionContextManager().GetCurrentExecutionContext());
+        }
+
         [Fact]
         public void ExecutionContextIdIsKeptAcrossCallsAndThreadsUntilCleared()
         {

@@ -111,6 +111,19 @@ namespace TelnoRel.Tests.TelnoRelCommon
         }
 
         [Fact]
+        public void DisposingTheDecoratedQueueRunsTheQueuedJobsFirst()
+        {
+            var ran = 0;
+            var executer = JobExecuterDecorators.GetQueuedLoggingJobExecuterFactory(new RecordingLogger())
+                .CreateQueuedJobExecuter(new BlockingQueue<Job>(), JobExecuterCleanupBehaviour.ExecuteAllOnDispose);
+            executer.Add(new Job(() => { System.Threading.Thread.Sleep(200); System.Threading.Interlocked.Increment(ref ran); }, () => { }));
+            executer.Add(new Job(() => System.Threading.Interlocked.Increment(ref ran), () => { }));
+
+            executer.Dispose();
+            Assert.Equal(2, ran);
+        }
+
+        [Fact]
         public void JobsRunInsideTheObjectStoreActivationContext()
         {
             var manifest = Path.Combine(Path.GetDirectoryName(typeof(ActivationContextFactory).Assembly.Location), "ObjectStoreAnyCPU.manifest");
