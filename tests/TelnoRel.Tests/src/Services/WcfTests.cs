@@ -116,8 +116,8 @@ namespace TelnoRel.Tests.Services
                     wrapper.GetService().Say("hello");
                     Assert.True(callback.Received.Wait(10000));
                     Assert.Equal("said hello", callback.Text);
-                    // Mono's duplex channel refuses Close(TimeSpan.Zero), which .NET takes as "close at once".
-                    Record.Exception(() => wrapper.Dispose());
+                    // Aborted, not disposed: Mono's duplex channel can wait for ever on the zero close
+                    // timeout of Dispose (README).
                     ((ICommunicationObject) wrapper.GetService()).Abort();
                 }
             });
