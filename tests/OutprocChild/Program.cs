@@ -132,6 +132,9 @@ namespace OutprocChild
                 (container, eagerInitializer) => new ChildContainer(container, eagerInitializer),
                 new SimpleLiteContainerFactory(),
                 new StartupEmergencyLoggerParameters("OutprocChild", "OutprocChild", "OutprocChild"));
+            // Ends at once: returning from Main, Mono can wait for ever for threads that have already
+            // ended (seen under load).
+            OutprocService.SuccessfulExit();
         }
     }
 }
