@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Threading;
+using TelnoRel.Tests.Services;
 using Xunit;
 
 // The dialogs, the trace and the environment of the product installation are process-wide.
@@ -39,28 +39,16 @@ namespace TelnoRel.Tests
                     }
                 }
             });
-            Exception failure = null;
-            // A dialog left unanswered fails the test instead of holding the run.
-            var caller = new Thread(() =>
-            {
-                try
-                {
-                    call();
-                }
-                catch (Exception exception)
-                {
-                    failure = exception;
-                }
-            }) { IsBackground = true };
             answerer.Start();
-            caller.Start();
-            var callEndedInTime = caller.Join(TimeSpan.FromMinutes(2));
-            Volatile.Write(ref callEnded, true);
-            answerer.Join();
-            Assert.True(callEndedInTime, "A dialog was left unanswered.");
-            if (failure != null)
+            try
             {
-                ExceptionDispatchInfo.Capture(failure).Throw();
+                // A dialog left unanswered fails the test instead of holding the run.
+                OwnThread.Run(call);
+            }
+            finally
+            {
+                Volatile.Write(ref callEnded, true);
+                answerer.Join();
             }
             return answered.OrderBy(title => title).ToArray();
         }
