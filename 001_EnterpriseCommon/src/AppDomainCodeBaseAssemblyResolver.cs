@@ -15,6 +15,9 @@ namespace Enterprise.Common
         private readonly AppDomain _appDomain;
         private readonly string _codeBase;
 
+        [ThreadStatic]
+        private static string _loadingName;
+
         public AppDomainCodeBaseAssemblyResolver(string codeBase)
             : this(AppDomain.CurrentDomain, codeBase, new EmptyComponentLogger())
         {
@@ -52,6 +55,10 @@ namespace Enterprise.Common
             try
             {
                 AssemblyName assemblyName = new AssemblyName(args.Name);
+                if (string.Equals(assemblyName.Name, _loadingName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return null;
+                }
                 // The version, culture and key in the requested name are ignored for the file
                 // lookup. Only Name plus .dll or .exe is probed.
                 var codeBaseExists = new[]
@@ -68,7 +75,16 @@ namespace Enterprise.Common
                     // Setting CodeBase on the requested name makes Assembly.Load use this file
                     // while keeping the rest of the identity.
                     assemblyName.CodeBase = Path.GetFullPath(codeBaseExists.Single());
-                    return Assembly.Load(assemblyName);
+                    string previousName = _loadingName;
+                    _loadingName = assemblyName.Name;
+                    try
+                    {
+                        return Assembly.Load(assemblyName);
+                    }
+                    finally
+                    {
+                        _loadingName = previousName;
+                    }
                 }
             }
             catch (Exception e)
