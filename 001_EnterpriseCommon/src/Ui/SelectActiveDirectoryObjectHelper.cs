@@ -69,7 +69,7 @@ namespace Enterprise.Common.Ui
 			// The picker runs on a separate STA thread, which is joined, so this call blocks until
 			// the user finishes.
 			ThreadHelper.StartAndJoinThreadInStaApartamentState(() =>
-			   FormHelper.Show(processName, windowTitle, form => InternalSelectUser(picker, action, form.Handle)));
+			   FormHelper.Show(processName, windowTitle, form => InternalSelectUser(picker, action, form == null ? IntPtr.Zero : form.Handle)));
 		}
 
 		private static void InternalSelectUser(IAdObjectPicker picker, Action<string> action, IntPtr owner)

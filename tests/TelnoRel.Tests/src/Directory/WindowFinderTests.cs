@@ -48,6 +48,10 @@ namespace TelnoRel.Tests
                 SelectActiveDirectoryObjectHelper.SelectUser(picker, user => selected = user, processName, "Select Account Owner");
                 Assert.Equal(window, picker.Owner);
                 Assert.Equal(@"DOMAIN\user", selected);
+                selected = null;
+                SelectActiveDirectoryObjectHelper.SelectUser(picker, user => selected = user, processName, "No Such Window");
+                Assert.Equal(IntPtr.Zero, picker.Owner);
+                Assert.Equal(@"DOMAIN\user", selected);
 
                 Dialogs.Xdotool("windowfocus " + window);
                 picker.Picked = new[] { new AdObject { ADsPath = "LDAP://CN=Alice,DC=example,DC=org", UserPrincipalName = "alice@example.org" } };
