@@ -23,8 +23,8 @@ namespace TelnoRel.Common.Logging.Configuration
 
 			return new LogEventAttributes
 				{
-					Severity = nodeAndAncestors.Select(node => node.Severity).Last(value => value.HasValue),
-					WriteToEventLog = nodeAndAncestors.Select(node => node.WriteToEventLog).Last(value => value.HasValue)
+					Severity = nodeAndAncestors.Select(node => node.Severity).LastOrDefault(value => value.HasValue),
+					WriteToEventLog = nodeAndAncestors.Select(node => node.WriteToEventLog).LastOrDefault(value => value.HasValue)
 				};
 		}
 

@@ -46,6 +46,7 @@ namespace TelnoRel.Tests.TelnoRelCommon
             var parent = new LogEventAttributes { Severity = EventSeverity.Information };
             Assert.Equal(EventSeverity.Error, group.GetEventSeverity(parent, TelnoRelLoggerEvents.ContentServiceIsUnavailable));
             Assert.Equal(EventSeverity.Warning, group.GetEventSeverity(parent, TelnoRelLoggerEvents.UnauthorizedAccess));
+            Assert.Equal(EventSeverity.Warning, new LogEventGroupSettings<TelnoRelLoggerEvents>(6100) { Severity = EventSeverity.Warning }.GetEventSeverity(parent, TelnoRelLoggerEvents.UnauthorizedAccess));
             Assert.Equal(6108, new LogEventGroupSettings<TelnoRelLoggerEvents>(6100).AllEventIds.Last());
 
             Assert.Throws<ArgumentException>(() => new LogEventGroupSettings<TelnoRelLoggerEvents>(6100, settings.Skip(1).ToArray()));
