@@ -212,10 +212,10 @@ namespace Enterprise.Common.Localizing
         {
             if (resourceProvider == null) { throw new ArgumentNullException("resourceProviders!"); }
 
-            var xx = (resourceProvider.GetResource("Server_DeletionConfirmation") as String)!;
-            xx = xx.Replace("##serverName##", serverName);
+            var result = (resourceProvider.GetResource("Server_DeletionConfirmation") as String)!;
+            result = result.Replace("##serverName##", serverName);
 
-            return xx;
+            return result;
         }
 
         public static string GetString_Server_GeneralComponents(this IResourceProvider resourceProvider)
