@@ -60,10 +60,10 @@ namespace Enterprise.InfoCollector
         /// Returns an empty string before Vista, so the joined report then holds an empty section
         /// there.
         /// </summary>
-        public static string DescribeUacState( IUacEnvironment richEnvironment )
+        public static string DescribeUacState( IUacEnvironment uacEnvironment )
         {
             return ( IsVistaOrHigher
-                         ? string.Format( "According to the registry, UAC is {0} enabled on this system.{1}", ( richEnvironment.IsUacEnabled ? "indeed" : "NOT" ),
+                         ? string.Format( "According to the registry, UAC is {0} enabled on this system.{1}", ( uacEnvironment.IsUacEnabled ? "indeed" : "NOT" ),
                                           Environment.NewLine )
                          : string.Empty );
         }

@@ -2,15 +2,14 @@ using EnterpriseResources.Properties;
 using Enterprise.BrandResources.Properties;
 using Enterprise.Common.Localizing;
 using Enterprise.Resources.Brand.Invariant.Properties;
-using Res = Enterprise.Common.Localizing.ResourceProviderFactoryAggregator;
 
 namespace EnterpriseResources
 {
     /// <summary>
     /// Combines four resource sources into one provider factory; all lookup behavior comes from the
-    /// Res base class, this type only fixes which sources and in what sequence.
+    /// ResourceProviderFactoryAggregator base class, this type only fixes which sources and in what sequence.
     /// </summary>
-    public sealed class EnterpriseResourcesProviderFactory : Res
+    public sealed class EnterpriseResourcesProviderFactory : ResourceProviderFactoryAggregator
     {
         /// <summary>
         /// Each entry pairs a resource BaseName with the assembly holding it, so satellite
