@@ -12,7 +12,7 @@ namespace TelnoRel.Common.Vsapi
 		private const string _avScanRegistryKeyFullName = @"SOFTWARE\Microsoft\Shared Tools\Web Server Extensions\AVScanner";
 		private const string _avScanClsIdKeyname = "CLSID";
 		private const string _avScanClsId = "2D4428D8-63EB-41f4-97C9-B8E240B6ED58";
-		private const string _subKeyNameFormat = "InprocServer32";
+		private const string _inprocServerSubKeyName = "InprocServer32";
 		private const string _assemblyKeyname = "Assembly";
 		private const string _classKeyName = "Class";
 		private const string _runtimeVersionKeyName = "RuntimeVersion";
@@ -34,7 +34,7 @@ namespace TelnoRel.Common.Vsapi
 			}
 
 			// This builds the COM server key CLSID\{id}\InprocServer32 under ClassesRoot.
-			var subkey = string.Format("{0}\\{1}", @"CLSID\{" + _avScanClsId + "}", _subKeyNameFormat);
+			var subkey = string.Format("{0}\\{1}", @"CLSID\{" + _avScanClsId + "}", _inprocServerSubKeyName);
 			var assembly = Registry.ClassesRoot.GetValueIgnoreBitness(subkey, _assemblyKeyname);
 			var wrapper = Registry.ClassesRoot.GetValueIgnoreBitness(subkey, _classKeyName);
 			var runtimeVersion = Registry.ClassesRoot.GetValueIgnoreBitness(subkey, _runtimeVersionKeyName);

@@ -21,10 +21,10 @@ namespace TelnoRel.InfoCollector.Collectors.Describers
             {
                 // Only public instance properties are found; a missing one gives null and ends in
                 // the catch.
-                var propertyValue = objectType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public);
+                var property = objectType.GetProperty(propertyName, BindingFlags.Instance | BindingFlags.Public);
                 // A null value also throws here, so both a missing property and a null value
                 // produce an empty string.
-                return propertyValue.GetValue(objectInstance, null).ToString();
+                return property.GetValue(objectInstance, null).ToString();
             }
             catch (Exception)
             {
