@@ -30,9 +30,7 @@ namespace TelnoRel.Common
 			{
 				try
 				{
-					var result = func();
-
-					return result;
+					return func();
 				}
 				catch (SqlException exception)
 				{

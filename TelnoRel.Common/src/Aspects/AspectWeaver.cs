@@ -20,8 +20,7 @@ namespace TelnoRel.Common.Aspects
             });
             // Returns the wrapped object, not the one passed in, so callers must use the result.
             var aspectApplier = new AspectApplier(methodInterceptor);
-            var weaved = aspectApplier.Apply(weavedService);
-            return weaved;
+            return aspectApplier.Apply(weavedService);
         }
     }
 }

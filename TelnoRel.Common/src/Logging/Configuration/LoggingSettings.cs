@@ -44,8 +44,7 @@ namespace TelnoRel.Common.Logging.Configuration
 		{
 			// Results are cached per event ID, so changes to the settings after the first call for
 			// an ID are not seen for that ID.
-			bool allow = _allowMemoizer.GetValue( eventId, AllowInternal );
-			return allow;
+			return _allowMemoizer.GetValue( eventId, AllowInternal );
 		}
 
 		private bool AllowInternal( int eventId )

@@ -160,8 +160,7 @@ namespace TelnoRel.InfoCollector.Collectors.DatabaseInfoCollectors
                     // joined.
                     while (reader.Read())
                     {
-                        string content = reader[0].ToString();
-                        tableValues.Append(content);
+                        tableValues.Append(reader[0].ToString());
                     }
                 }
 
