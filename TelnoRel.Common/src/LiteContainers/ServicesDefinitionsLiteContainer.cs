@@ -62,11 +62,11 @@ namespace TelnoRel.Common.LiteContainers
             IntegrationServiceEndpointDescriber = serviceFactory("IntegrationService");
             TextExtractingServiceEndpointDescriber = serviceFactory("TextExtractingService");
             // Both administration describers are built lazily on the given server with the same
-            // port 5014, unlike the pipe services, and they ignore operationsTimeout.
+            // port, AdministrationServiceTcpPort, unlike the pipe services, and they ignore operationsTimeout.
             OldAdministrationServiceEndpointDescriber = RegisterSingleton<IWcfServiceEndpointDescriber>(
-                () => AdministrationServiceEndpointProvider.CreateOldAdministrationServiceEndpoint(serverName, 5014));
+                () => AdministrationServiceEndpointProvider.CreateOldAdministrationServiceEndpoint(serverName, ProductEnvironment.AdministrationServiceTcpPort));
             AdministrationServiceEndpointDescriber = RegisterSingleton<IWcfServiceEndpointDescriber>(
-                () => AdministrationServiceEndpointProvider.CreateAdministrationServiceEndpoint(serverName, 5014));
+                () => AdministrationServiceEndpointProvider.CreateAdministrationServiceEndpoint(serverName, ProductEnvironment.AdministrationServiceTcpPort));
         }
 
         /// <summary>
