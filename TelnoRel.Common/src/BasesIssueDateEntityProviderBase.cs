@@ -22,7 +22,7 @@ namespace TelnoRel.Common
 
         public static IEnumerable<string> GetSupportedEntities()
         {
-            // Must match the entity name used at line 148.
+            // Must match the entity name that CreateSingleStringEntityValueProviderByRequest uses.
             yield return "BASES_ISSUE_DATE";
         }
 
