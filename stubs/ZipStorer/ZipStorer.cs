@@ -1,5 +1,5 @@
 // Stand-in for the single-file ZipStorer zip library (no package registry serves it): only the
-// members that the archiving code of part 004 calls, handing the work to .NET's ZipArchive.
+// members that the archiving code of Enterprise.InfoCollector calls, handing the work to .NET's ZipArchive.
 // Archive and entry comments are not stored, since .NET Framework's ZipArchive has no place for them.
 namespace System.IO.Compression
 {

@@ -11,7 +11,7 @@ using Xunit;
 namespace TelnoRel.Tests
 {
     /// <summary>
-    /// The jobs of part 004 that the program does not use itself.
+    /// The jobs of Enterprise.InfoCollector that the program does not use itself.
     /// </summary>
     public class InfoCollectorLibraryTests
     {
