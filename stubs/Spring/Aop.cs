@@ -62,12 +62,11 @@ namespace Spring.Aop.Framework
 
         public object GetProxy()
         {
-            var interfaces = _interfaces;
-            KeepInterfaceAttributesOffTheProxy(interfaces);
+            KeepInterfaceAttributesOffTheProxy(_interfaces);
             var interceptors = _interceptors.Select(interceptor => (Castle.DynamicProxy.IInterceptor) new InterceptorAdapter(interceptor)).ToList();
-            if (interfaces.All(type => type.IsInstanceOfType(_target)))
+            if (_interfaces.All(type => type.IsInstanceOfType(_target)))
                 interceptors.Add(new TargetInvoker(_target));
-            return Generator.CreateInterfaceProxyWithoutTarget(interfaces[0], interfaces.Skip(1).ToArray(), interceptors.ToArray());
+            return Generator.CreateInterfaceProxyWithoutTarget(_interfaces[0], _interfaces.Skip(1).ToArray(), interceptors.ToArray());
         }
 
         /// <summary>

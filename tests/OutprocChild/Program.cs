@@ -57,9 +57,9 @@ namespace OutprocChild
 
         public static ChildEndpoints ForThisProcess()
         {
-            var endpoints = new[] { FreePort(), FreePort() };
-            File.WriteAllText(PortsFile(Process.GetCurrentProcess().Id), endpoints[0] + " " + endpoints[1]);
-            return new ChildEndpoints(endpoints[0], endpoints[1]);
+            var ports = new[] { FreePort(), FreePort() };
+            File.WriteAllText(PortsFile(Process.GetCurrentProcess().Id), ports[0] + " " + ports[1]);
+            return new ChildEndpoints(ports[0], ports[1]);
         }
 
         public string GetServiceAddress(Type serviceType)
