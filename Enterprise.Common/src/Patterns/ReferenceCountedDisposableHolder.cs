@@ -57,8 +57,7 @@ namespace Enterprise.Common.Patterns
 
 				public int AddReference()
 				{
-					var referenceCounter = Interlocked.Increment(ref _referenceCount);
-					return referenceCounter;
+					return Interlocked.Increment(ref _referenceCount);
 				}
 
 				public int Release()
@@ -117,8 +116,7 @@ namespace Enterprise.Common.Patterns
 			{
 				// Counted under the lock, so a concurrent UpdateReference cannot release the
 				// current object before this reference adds to its count.
-				var reference = new CountedReference(_reference);
-				return reference;
+				return new CountedReference(_reference);
 			}
 		}
 	}

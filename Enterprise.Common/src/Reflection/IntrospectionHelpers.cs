@@ -18,10 +18,9 @@ namespace Enterprise.Common.Reflection
 
 			// Searches the type first, then its interfaces, and the first name match wins. No
 			// match throws InvalidOperationException.
-			var propertyInfo = new[] { typeof(THolder) }.Concat(typeof(THolder).GetInterfaces())
+			return new[] { typeof(THolder) }.Concat(typeof(THolder).GetInterfaces())
 				.SelectMany(type => type.GetProperties())
 				.First(p => p.Name == memberExpression.Member.Name);
-			return propertyInfo;
 		}
 
 		public static string GetPropertyName<THolder, TProperty>(Expression<Func<THolder, TProperty>> propertyExpression)

@@ -15,12 +15,11 @@ namespace Enterprise.Common.Utilities
 		{
 			var filetimeLong = source.ToFileTimeUtc();
 
-			var result = new FileTime
+			return new FileTime
 			             	{
 			             		HighDateTime = (uint) ((filetimeLong & unchecked((long)0xFFFFFFFF00000000L)) >> 32),
 			             		LowDateTime = (uint) (filetimeLong & 0xFFFFFFFFL)
 			             	};
-			return result;
 		}
 
 		/// <summary>

@@ -71,7 +71,7 @@ namespace Enterprise.Common.Services.Wcf
 		/// </summary>
 		public Binding GetServiceBinding()
 		{
-			var resultBinding =
+			return
 				new NetTcpBinding(_securityMode, false)
 					{
 						TransferMode = _transferMode,
@@ -83,7 +83,6 @@ namespace Enterprise.Common.Services.Wcf
 						ReaderQuotas = XmlDictionaryReaderQuotas.Max,
 						MaxConnections = 100
 					};
-			return resultBinding;
 		}
 
 		#endregion
