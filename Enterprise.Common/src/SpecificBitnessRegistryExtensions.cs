@@ -97,12 +97,12 @@ namespace Enterprise.Common
 
                 // The buffer holds 1024 chars, and bufferSize is passed as 1024. Values that do
                 // not fit fail the query and come back as empty.
-                var hashValue = new StringBuilder( 1024 );
-                UInt32 hashBufferSize = 1024;
+                var valueBuffer = new StringBuilder( 1024 );
+                UInt32 valueBufferSize = 1024;
 
                 UInt32 storedDataType;
-                var queryResult = RegQueryValueEx( keyHandle, propertyName, 0, out storedDataType, hashValue, ref hashBufferSize );
-                return queryResult != 0 ? String.Empty : hashValue.ToString();
+                var queryResult = RegQueryValueEx( keyHandle, propertyName, 0, out storedDataType, valueBuffer, ref valueBufferSize );
+                return queryResult != 0 ? String.Empty : valueBuffer.ToString();
             }
             finally
             {

@@ -24,9 +24,9 @@ namespace Enterprise.Common.ActiveDirectory
             {
                 // These two HRESULTs from the existence check are reported as a permissions
                 // failure; every other COM error is rethrown.
-                const int errorCode = unchecked((int)0x8007200A);
-                const int errorCode2 = unchecked((int)0x80005000);
-                if (e.ErrorCode == errorCode || e.ErrorCode == errorCode2)
+                const int noAttributeOrValueErrorCode = unchecked((int)0x8007200A);
+                const int badPathnameErrorCode = unchecked((int)0x80005000);
+                if (e.ErrorCode == noAttributeOrValueErrorCode || e.ErrorCode == badPathnameErrorCode)
                 {
                     throw new ActiveDirectoryPermissionsException(ldapPath, e);
                 }

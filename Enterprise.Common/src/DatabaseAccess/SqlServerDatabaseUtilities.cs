@@ -57,14 +57,14 @@ namespace Enterprise.Common.DatabaseAccess
             if (additionalFileGroupNames.Any())
             {
                 // The new files go in the same folder as the master database's primary data file.
-                var databasesBinPath = GetDatabasesBinPath(connection);
+                var databasesDataPath = GetDatabasesDataPath(connection);
 
                 queryBuilder
                     .AppendFormat("ON PRIMARY {0}",
-                        GetFileGroupDefinition(databaseName, databaseName, databasesBinPath, "mdf"));
+                        GetFileGroupDefinition(databaseName, databaseName, databasesDataPath, "mdf"));
                 // Each file group is named "<database>_<group>" and gets one .ndf file in that
                 // folder.
-                additionalFileGroupNames.ForEach(fileGroupName => AddFileGroup(databaseName, fileGroupName, databasesBinPath, queryBuilder));
+                additionalFileGroupNames.ForEach(fileGroupName => AddFileGroup(databaseName, fileGroupName, databasesDataPath, queryBuilder));
             }
 
             DatabaseUtilities.ExecuteNonQuery(connection, queryBuilder.ToString());
@@ -191,7 +191,7 @@ namespace Enterprise.Common.DatabaseAccess
         private static void AddFileGroup(
             string databaseName,
             string fileGroupName,
-            string databasesBinPath,
+            string databasesDataPath,
             StringBuilder queryBuilder)
         {
             queryBuilder.AppendFormat(", FILEGROUP [{0}_{1}]", EscapeBracketedName(databaseName), EscapeBracketedName(fileGroupName));
@@ -200,25 +200,25 @@ namespace Enterprise.Common.DatabaseAccess
                 GetFileGroupDefinition(
                     databaseName,
                     fileGroupName,
-                    databasesBinPath,
+                    databasesDataPath,
                     "ndf"));
         }
 
-        private static string GetDatabasesBinPath(this IDbConnection connection)
+        private static string GetDatabasesDataPath(this IDbConnection connection)
         {
             return Path.GetDirectoryName(
                 connection.ExecuteScalar<string>(
                     "SELECT physical_name FROM master.sys.master_files WHERE database_id = 1 AND file_id = 1"));
         }
 
-        private static string GetFileGroupDefinition(string databaseName, string fileGroupName, string databasesBinPath, string extension)
+        private static string GetFileGroupDefinition(string databaseName, string fileGroupName, string databasesDataPath, string extension)
         {
             // The logical name goes inside [..] and the file path inside '..', so each part is
             // escaped for its own kind of delimiter.
             return string.Format("(NAME = [{0}_{1}], FILENAME = '{2}\\{3}_{4}.{5}')",
                     EscapeBracketedName(databaseName), 
                     EscapeBracketedName(fileGroupName),
-                    EscapeString(databasesBinPath),
+                    EscapeString(databasesDataPath),
                     EscapeString(databaseName),
                     EscapeString(fileGroupName),
                     extension);

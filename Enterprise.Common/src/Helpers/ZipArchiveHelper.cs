@@ -73,9 +73,9 @@ namespace Enterprise.Common.Helpers
 			{
 				// ReSharper disable RedundantCast
 
-				var zipArchiveEntryInfoType = _zipArchive.GetType();
+				var zipArchiveType = _zipArchive.GetType();
 
-				var zipArchiveAddFileMethod = zipArchiveEntryInfoType.GetMethod(
+				var zipArchiveAddFileMethod = zipArchiveType.GetMethod(
 					AddFileMethodName, NonPublicInstanceBindingFlags);
 
 				Guard.CheckTrue(zipArchiveAddFileMethod != null, () => CreateNotFoundMethodException(AddFileMethodName));
@@ -87,9 +87,9 @@ namespace Enterprise.Common.Helpers
 					_deflateOption
 				});
 
-				var zipArchiveEntryInfoType2 = zipArchiveEntryInfo.GetType();
+				var zipArchiveEntryInfoType = zipArchiveEntryInfo.GetType();
 
-				var zipArchiveGetStreamMethod = zipArchiveEntryInfoType2.GetMethod(
+				var zipArchiveGetStreamMethod = zipArchiveEntryInfoType.GetMethod(
 					GetStreamMethodName, NonPublicInstanceBindingFlags);
 
 				Guard.CheckTrue(zipArchiveGetStreamMethod != null, () => CreateNotFoundMethodException(GetStreamMethodName));

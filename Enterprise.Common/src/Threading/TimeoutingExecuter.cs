@@ -32,20 +32,20 @@ namespace Enterprise.Common.Threading
 		{
 			AdvancedGuard.CheckValuesNotNull(getResult, getTimeoutedResult);
 
-			using(var execuerScanFinishingEvent = new ReferenceCountedDisposableHolder<ManualResetEvent>(new ManualResetEvent(false), _logger))
+			using(var jobFinishingEvent = new ReferenceCountedDisposableHolder<ManualResetEvent>(new ManualResetEvent(false), _logger))
 			{
-				using(var execuerScanFinishingEventReference = execuerScanFinishingEvent.GetReference())
+				using(var jobFinishingEventReference = jobFinishingEvent.GetReference())
 				{
 					// The job takes its own reference before it is queued, because it may still
 					// run after this method has returned on timeout.
-					var innerExecuerScanFinishingEventReference = execuerScanFinishingEvent.GetReference();
+					var innerJobFinishingEventReference = jobFinishingEvent.GetReference();
 					// Holds the fallback until the job replaces it. Whichever value is here when
 					// the wait ends is the one used.
 					Func<T> accessResult = getTimeoutedResult;
 
 					_faultTolerantJobExecuter.Add(() =>
 						                              {
-						                              	using(innerExecuerScanFinishingEventReference)
+						                              	using(innerJobFinishingEventReference)
 						                              	{
 							                              	try
 							                              	{
@@ -63,7 +63,7 @@ namespace Enterprise.Common.Threading
 							                              	{
 							                              		// Set runs in every outcome, so the wait below ends
 							                              		// as soon as the job stops.
-							                              		innerExecuerScanFinishingEventReference.Reference.Set();
+							                              		innerJobFinishingEventReference.Reference.Set();
 							                              	}
 						                              	}
 						                              });
@@ -72,7 +72,7 @@ namespace Enterprise.Common.Threading
 					var endTime = _currentTimeProvider.GetCurrentUtcTime().Add(getResultTimeout);
 					// Waits in one-second steps and rechecks the clock after each. A zero timeout
 					// still waits up to one second, unless the job finishes sooner.
-					while(!execuerScanFinishingEventReference.Reference.WaitOne(TimeSpan.FromSeconds(1)) &&
+					while(!jobFinishingEventReference.Reference.WaitOne(TimeSpan.FromSeconds(1)) &&
 					      _currentTimeProvider.GetCurrentUtcTime() < endTime)
 					{ }
 

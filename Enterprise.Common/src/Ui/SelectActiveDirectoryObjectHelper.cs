@@ -46,8 +46,8 @@ namespace Enterprise.Common.Ui
 			// The DNS host name is preferred; if it is missing or empty, the object's plain name
 			// is used instead.
 			var name = (((IDictionary<string, object>)selected.Attributes)["dNSHostName"] ?? String.Empty).ToString();
-			var selectedShortDomainName = string.IsNullOrEmpty(name) ? selected.Name : name;
-			action(selectedShortDomainName);
+			var selectedComputerName = string.IsNullOrEmpty(name) ? selected.Name : name;
+			action(selectedComputerName);
 		}
 
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods",
@@ -55,9 +55,9 @@ namespace Enterprise.Common.Ui
 		public static void SelectUser(IAdObjectPicker picker, Action<string> action)
 		{
 			// The owner is whatever window is active on the calling thread.
-			var processName = WindowFindHelper.GetActiveWindow();
+			var activeWindow = WindowFindHelper.GetActiveWindow();
 
-			InternalSelectUser(picker, action, processName);
+			InternalSelectUser(picker, action, activeWindow);
 		}
 
 		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods",
