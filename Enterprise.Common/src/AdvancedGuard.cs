@@ -75,7 +75,7 @@ namespace Enterprise.Common
                     Aggregate<Expression>((accumulator, check1) => Expression.Coalesce(check1, accumulator));
 
                 var expression = Expression.Lambda<Action<T>>(
-                    (Expression)check, container);
+                    check, container);
                 return expression.Compile();
             }
 

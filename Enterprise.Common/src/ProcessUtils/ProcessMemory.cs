@@ -16,7 +16,7 @@ namespace Enterprise.Common.ProcessUtils
 				var processName = process.ProcessName;
 
 				// Converts bytes to whole megabytes, rounded down: 1,677,721,600 bytes gives 1600.
-				var currentVirtualMemorySizeInMB = process.VirtualMemorySize64 / 1048576;
+				var currentVirtualMemorySizeInMB = process.VirtualMemorySize64 / BytesCalculator.BytesInMegabyte;
 				// Reaching the limit exactly already counts as over-usage. The action runs only
 				// after the message has been logged.
 				if (currentVirtualMemorySizeInMB < memoryLimitInMegabytes)

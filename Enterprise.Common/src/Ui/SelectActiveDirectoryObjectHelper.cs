@@ -45,7 +45,7 @@ namespace Enterprise.Common.Ui
 			var selected = selection[onlySelectedIndex];
 			// The DNS host name is preferred; if it is missing or empty, the object's plain name
 			// is used instead.
-			var name = (((IDictionary<string, object>)selected.Attributes)["dNSHostName"] ?? String.Empty).ToString();
+			var name = (selected.Attributes["dNSHostName"] ?? String.Empty).ToString();
 			var selectedComputerName = string.IsNullOrEmpty(name) ? selected.Name : name;
 			action(selectedComputerName);
 		}
