@@ -9,7 +9,7 @@ namespace Enterprise.Common.Logging.ExecutionContext
     public class ExecutionContextDefiningInterceptor : IMethodInterceptor
     {
         private readonly IExecutionContextNameGenerator _executionContextNameGenerator;
-        private readonly IExecutionContextManager _executionContextSetter;
+        private readonly IExecutionContextManager _executionContextManager;
 
         public ExecutionContextDefiningInterceptor(IExecutionContextNameGenerator executionContextNameGenerator)
         {
@@ -17,15 +17,15 @@ namespace Enterprise.Common.Logging.ExecutionContext
             _executionContextNameGenerator = executionContextNameGenerator;
             // The setter is created here rather than injected, so every instance writes to the
             // same logical call-context slot.
-            _executionContextSetter = new ExecutionContextManager();
+            _executionContextManager = new ExecutionContextManager();
         }
 
         public object Invoke(IMethodInvocation invocation)
         {
             string executionContextName = _executionContextNameGenerator.GenerateContextName();
-            string enclosingContextName = _executionContextSetter.GetCurrentExecutionContext();
+            string enclosingContextName = _executionContextManager.GetCurrentExecutionContext();
             // The id is set before the call so that anything logged during it can read it.
-            _executionContextSetter.SetExecutionContext(executionContextName);
+            _executionContextManager.SetExecutionContext(executionContextName);
             try
             {
                 return invocation.Proceed();
@@ -34,9 +34,9 @@ namespace Enterprise.Common.Logging.ExecutionContext
             {
                 // Restored even when the call throws: the enclosing id, or none ("-") as before.
                 if (enclosingContextName == "-")
-                    _executionContextSetter.ClearExecutionContext();
+                    _executionContextManager.ClearExecutionContext();
                 else
-                    _executionContextSetter.SetExecutionContext(enclosingContextName);
+                    _executionContextManager.SetExecutionContext(enclosingContextName);
             }
         }
     }
