@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Enterprise.InfoCollector;
+using Microsoft.Win32;
 using TelnoRel.InfoCollector;
 using TelnoRel.InfoCollector.Collectors;
 using TelnoRel.InfoCollector.Helpers;
@@ -55,8 +56,14 @@ namespace TelnoRel.Tests
             using (var folder = new TestFolder())
             {
                 var viewModel = new InfoCollectionSettingsViewModel { Folder = folder.Path };
+                const string vsapiServer = @"CLSID\{2D4428D8-63EB-41f4-97C9-B8E240B6ED58}";
+                using (var key = Registry.ClassesRoot.CreateSubKey(vsapiServer + @"\InprocServer32"))
+                {
+                    key.SetValue("Assembly", "Vsapi, Version=1.2.3.4, Culture=neutral, PublicKeyToken=null");
+                }
 
                 var answered = Dialogs.Answering(viewModel.Collect, AcknowledgeResult);
+                Registry.ClassesRoot.DeleteSubKeyTree(vsapiServer);
 
                 var zip = Path.Combine(folder.Path, "KSHInfo.zip");
                 Assert.Equal(new[] { "KSH Infomation Collector" }, answered);
@@ -80,6 +87,7 @@ namespace TelnoRel.Tests
                 Assert.Contains("Cannot connect to the database with 'Data Source=localhost;Initial Catalog=TelnoRelDb", EntryText(zip, "Product configuration/database content.txt"));
                 Assert.Contains("Product version: 12.0.0.0", EntryText(zip, "Product configuration/Product info.txt"));
                 Assert.Contains("Service logon: Account can not be extracted", EntryText(zip, "Product configuration/Product info.txt"));
+                Assert.Contains("Vsapi version: 1.2.3.4", EntryText(zip, "Product configuration/Product info.txt"));
                 Assert.Contains("Data collection finished.", EntryText(zip, "InfoCollector/InfoCollector.log"));
                 Assert.False(File.Exists(Path.Combine(folder.Path, "KSHInfoMemoryDumps.zip")));
             }

@@ -3,6 +3,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management;
+using System.Reflection;
+using Enterprise.Common;
+using Microsoft.Win32;
 using TelnoRel.Common;
 
 namespace TelnoRel.InfoCollector.Collectors.Describers
@@ -19,7 +22,7 @@ namespace TelnoRel.InfoCollector.Collectors.Describers
                                  {
                                        "Product version: " + GetProductVersion(),
                                        "Service logon: " + GetServiceLogon(),
-                                       "Vsapi version: " + GetProductVersion()
+                                       "Vsapi version: " + GetVsapiVersion()
                                  };
 
             return String.Join(Environment.NewLine, descriptions);
@@ -39,6 +42,16 @@ namespace TelnoRel.InfoCollector.Collectors.Describers
             }
 
             return "Product version can not be exctracted";
+        }
+
+        private static string GetVsapiVersion()
+        {
+            // The VSAPI scanner is registered as a .NET COM server (see VsapiRegistrationChecker):
+            // its Assembly value is the full name of the scanner's assembly, version included.
+            var assemblyName = Registry.ClassesRoot.GetValueIgnoreBitness(@"CLSID\{2D4428D8-63EB-41f4-97C9-B8E240B6ED58}\InprocServer32", "Assembly");
+            var version = String.IsNullOrEmpty(assemblyName) ? null : new AssemblyName(assemblyName).Version;
+
+            return version != null ? version.ToString() : "Vsapi version can not be extracted";
         }
 
         private static string GetServiceLogon()
